@@ -1,15 +1,7 @@
-using ELSGW_Emulator.DB;
-using ELSGW_Emulator.Netscape;
-using ELSGW_Emulator.Process;
-using ELSGW_Emulator.Update;
-using ELSGW_Emulator.Packet;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ELSGW_Emulator.Device;
-using ELSGW_Emulator.Io;
-using ELSGW_Emulator.Status;
 
 namespace ELSGW_Emulator
 {

@@ -1,4 +1,3 @@
-using ELSGW_Emulator.Models.EleData;
 using System;
 using System.Windows.Forms;
 using System.Net.NetworkInformation;

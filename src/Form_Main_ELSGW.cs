@@ -7,9 +7,6 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Threading;
 using System.Timers;
-using 共通インフラ;
-using 共通インフラ.Communication;
-using iniLib;
 
 namespace ELSGW_Emulator
 {
@@ -35,11 +32,6 @@ namespace ELSGW_Emulator
 
         #region "IniFile読み込み"
         #region "コンボボックス項目読み込み"
-		private CmbboxInfo[] cmbEleCallInfoDir = new CmbboxInfo[0];
-		private CmbboxInfo[] cmbEleCallInfoAttr = new CmbboxInfo[0];
-		private CmbboxInfo[] cmbEleCallInfoNum = new CmbboxInfo[0];
-		private CmbboxInfo[] cmbEleCallInfoDeck = new CmbboxInfo[0];
-		private CmbboxInfo[] cmbSmphnInfoDoorState = new CmbboxInfo[0];
 
 		private void IniRead_CmbElecallDir_GroupKey()
 		{
