@@ -26,6 +26,7 @@ namespace UDPhndl
         int intBuffSize;							//受信バッファサイズ
         UDPrcvdata[] RcvData;                       //リングバッファ
         bool bl_CloseFlag;							//クローズフラグ
+        bool bl_NoMessageFrom;						//ReceiveMessageFromAsync未実装(Mono)
         #endregion
         #region　コンストラクタ
         /// <summary>
@@ -196,7 +197,27 @@ namespace UDPhndl
             rc1Event.Completed += new EventHandler<SocketAsyncEventArgs>(this.OnReceiveCompleted);
 
             //受信開始
-            this.Udpsock.ReceiveMessageFromAsync(rc1Event);
+            PostReceive(rc1Event);
+        }
+        /// <summary>
+        /// Posts a receive. Where the runtime lacks ReceiveMessageFromAsync (Mono), ReceiveFromAsync
+        /// is posted on the same event args, and the bound local address stands for ToAddr.
+        /// </summary>
+        private void PostReceive(SocketAsyncEventArgs e)
+        {
+            if (!this.bl_NoMessageFrom)
+            {
+                try
+                {
+                    this.Udpsock.ReceiveMessageFromAsync(e);
+                    return;
+                }
+                catch (NotImplementedException)
+                {
+                    this.bl_NoMessageFrom = true;
+                }
+            }
+            this.Udpsock.ReceiveFromAsync(e);
         }
         /// <summary>
         /// UDPパケットの受信完了時のコールバック処理
@@ -222,7 +243,7 @@ namespace UDPhndl
                 {
                     //受信データを蓄積
                     RcvData[this.v_wr].RcvLength = e.BytesTransferred;
-                    RcvData[this.v_wr].ToAddr = e.ReceiveMessageFromPacketInfo.Address.ToString();
+                    RcvData[this.v_wr].ToAddr = this.bl_NoMessageFrom ? this.LocalPoint.Address.ToString() : e.ReceiveMessageFromPacketInfo.Address.ToString();
                     // The remote endpoint is written as "address:port" and split at the colon.
                     string[] Adders = e.RemoteEndPoint.ToString().Split(':');
                     RcvData[this.v_wr].FromAddr = Adders[0];
@@ -235,7 +256,7 @@ namespace UDPhndl
                     this.v_wr = wk;
                 }
                 //再度受信要求
-                this.Udpsock.ReceiveMessageFromAsync(e);
+                PostReceive(e);
             }
         }
         #endregion
