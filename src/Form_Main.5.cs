@@ -219,7 +219,7 @@ namespace ELSGW_Emulator
         }
         private void btnEleCallInfoSend_B2_Click(object sender, EventArgs e)
         {
-            if (chkEleStateEffective[0].Checked && blIsOpen)
+            if (chkEleStateEffective[1].Checked && blIsOpen)
             {
                 byte bytBankNo = (byte)((spbELSGWnumber.Value - 1) * 4 + 2);
                 SendEleCallInfoData(bytBankNo);
@@ -233,7 +233,7 @@ namespace ELSGW_Emulator
         }
         private void btnEleCallInfoSend_B3_Click(object sender, EventArgs e)
         {
-            if (chkEleStateEffective[0].Checked && blIsOpen)
+            if (chkEleStateEffective[2].Checked && blIsOpen)
             {
                 byte bytBankNo = (byte)((spbELSGWnumber.Value - 1) * 4 + 3);
                 SendEleCallInfoData(bytBankNo);
@@ -247,7 +247,7 @@ namespace ELSGW_Emulator
         }
         private void btnEleCallInfoSend_B4_Click(object sender, EventArgs e)
         {
-            if (chkEleStateEffective[0].Checked && blIsOpen)
+            if (chkEleStateEffective[3].Checked && blIsOpen)
             {
                 byte bytBankNo = (byte)((spbELSGWnumber.Value - 1) * 4 + 4);
                 SendEleCallInfoData(bytBankNo);

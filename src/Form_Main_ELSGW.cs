@@ -250,7 +250,7 @@ namespace ELSGW_Emulator
             grpGeneralPkt_B2.Enabled = chk.Checked;
 
             if (!chk.Checked)
-                GeneralPktOption[0].chkSndCont.Checked = false;
+                GeneralPktOption[1].chkSndCont.Checked = false;
 
             if (blIsOpen && chk.Checked)
                 SendPowerOnData((byte)(2 + (spbELSGWnumber.Value - 1) * 4));
@@ -264,7 +264,7 @@ namespace ELSGW_Emulator
             grpGeneralPkt_B3.Enabled = chk.Checked;
 
             if (!chk.Checked)
-                GeneralPktOption[0].chkSndCont.Checked = false;
+                GeneralPktOption[2].chkSndCont.Checked = false;
 
             if (blIsOpen && chk.Checked)
                 SendPowerOnData((byte)(3 + (spbELSGWnumber.Value - 1) * 4));
@@ -278,7 +278,7 @@ namespace ELSGW_Emulator
             grpGeneralPkt_B4.Enabled = chk.Checked;
 
             if (!chk.Checked)
-                GeneralPktOption[0].chkSndCont.Checked = false;
+                GeneralPktOption[3].chkSndCont.Checked = false;
 
             if (blIsOpen && chk.Checked)
                 SendPowerOnData((byte)(4 + (spbELSGWnumber.Value - 1) * 4));
