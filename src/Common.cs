@@ -11,6 +11,15 @@ namespace ELSGW_Emulator
     /// </summary>
     public class Common
     {
+        /// <summary>
+        /// The first len bytes as one hex string, e.g. 01,0A gives "010A"; an array that a failed
+        /// analysis left null gives "". Used by the packet detail windows.
+        /// </summary>
+        public static string ToHexString(byte[] data, int len)
+        {
+            return (data == null) ? "" : BitConverter.ToString(data, 0, Math.Min(len, data.Length)).Replace("-", "");
+        }
+
         // オートラン定数
         public const int LL_DIR_DN = 0;												// DN方向
         public const int LL_DIR_UP = 1;												// UP方向

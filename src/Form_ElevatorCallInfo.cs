@@ -35,7 +35,7 @@ namespace ELSGW_Emulator
                 ec.EleNumber.ToString("X2"), ec.CallAttr.ToString("X2"), ec.Reserve1.ToString("X2"), ec.Deck.ToString("X2"),
                 ec.Reserve2.ToString("X2"), ec.Reserve3.ToString("X2"), ec.FloorLen_F.ToString("X2"), ec.FloorLen_R.ToString("X2"));
             // Floor data and padding show only the bytes in use, e.g. "0102030A".
-            dgv_data2.Rows.Insert(0, ToHexString(ec.FloorData_F, ec.FloorLen_F), ToHexString(ec.FloorData_R, ec.FloorLen_R), ToHexString(ec.Padding, ec.PaddingLen));
+            dgv_data2.Rows.Insert(0, Common.ToHexString(ec.FloorData_F, ec.FloorLen_F), Common.ToHexString(ec.FloorData_R, ec.FloorLen_R), Common.ToHexString(ec.Padding, ec.PaddingLen));
             dgv_header.Enabled = false;
             // Clears the default first-cell highlight.
             dgv_header.CurrentCell = null;
@@ -43,15 +43,6 @@ namespace ELSGW_Emulator
             dgv_data1.CurrentCell = null;
             dgv_data2.Enabled = false;
             dgv_data2.CurrentCell = null;
-        }
-
-        /// <summary>
-        /// Joins at most len bytes without separators. A failed Analyze can leave a length above
-        /// the array size, so the bytes are taken, not indexed.
-        /// </summary>
-        private static string ToHexString(byte[] data, int len)
-        {
-            return string.Concat(data.Take(len).Select(b => b.ToString("X2")));
         }
 
         private void Exit_Click(object sender, EventArgs e)

@@ -38,7 +38,7 @@ namespace ELSGW_Emulator
             dgv_header.Rows.Insert(0, gp.Identifier.ToString("X4"), gp.DataLength.ToString("X4"), gp.DstDevType.ToString("X2"), gp.DstDevNumber.ToString("X2"),
                 gp.SrcDevType.ToString("X2"), gp.SrcDevNumber.ToString("X2"), BitConverter.ToString(gp.HeaderReserve).Replace("-", ""));
             dgv_data1.Rows.Insert(0, gp.CmndNumber.ToString("X2"), gp.CmndLength.ToString("X2"),
-                ToHexString(gp.bytData, gp.CmndLength), ToHexString(gp.Padding, gp.PaddingLen));
+                Common.ToHexString(gp.bytData, gp.CmndLength), Common.ToHexString(gp.Padding, gp.PaddingLen));
 
             // Only a received packet is checked. The same checks as CheckGeneralPktData, one cell each.
             if (CmndNumber == LL_RCV_GENERAL_PKT)
@@ -58,15 +58,6 @@ namespace ELSGW_Emulator
             dgv_header.CurrentCell = null;
             dgv_data1.Enabled = false;
             dgv_data1.CurrentCell = null;
-        }
-
-        /// <summary>
-        /// Joins at most len bytes without separators, so 01,0A shows as "010A". bytData stays null
-        /// when Analyze stopped before it, which shows as an empty cell.
-        /// </summary>
-        private static string ToHexString(byte[] data, int len)
-        {
-            return (data == null) ? "" : string.Concat(data.Take(len).Select(b => b.ToString("X2")));
         }
 
         /// <summary>

@@ -89,21 +89,12 @@ namespace ELSGW_Emulator
             dgv_data2.CurrentCell = null;
 
             // Floor data has no check of its own; padding shows only the bytes received.
-            dgv_data3.Rows.Insert(0, ToHexString(pkt.DstFloorF, pkt.DstFloorLenF)
-                    , ToHexString(pkt.DstFloorR, pkt.DstFloorLenR)
-                    , ToHexString(pkt.Padding, pkt.PaddingLen));
+            dgv_data3.Rows.Insert(0, Common.ToHexString(pkt.DstFloorF, pkt.DstFloorLenF)
+                    , Common.ToHexString(pkt.DstFloorR, pkt.DstFloorLenR)
+                    , Common.ToHexString(pkt.Padding, pkt.PaddingLen));
             SetDataGridCellRed(dgv_data3, 0, 2, pkt.ChkPadding());
             dgv_data3.Enabled = false;
             dgv_data3.CurrentCell = null;
-        }
-
-        /// <summary>
-        /// Joins the first len bytes without separators, so 01,0A shows as "010A". The floor arrays
-        /// stay null when Analyze stopped before them, which shows as an empty cell.
-        /// </summary>
-        private static string ToHexString(byte[] data, int len)
-        {
-            return (data == null) ? "" : BitConverter.ToString(data, 0, len).Replace("-", "");
         }
 
         /// <summary>

@@ -80,24 +80,16 @@ namespace ELSGW_Emulator
 
             // The floor arrays stay unallocated when Analyze stops early; only the PaddingLen
             // bytes that were on the wire are shown.
-            dgv_data2.Rows.Insert(0, ToHexString(dat.SettingFloor, dat.FloorLen));
+            dgv_data2.Rows.Insert(0, Common.ToHexString(dat.SettingFloor, dat.FloorLen));
             dgv_data2.Enabled = false;
             dgv_data2.CurrentCell = null;
 
-            dgv_data3.Rows.Insert(0, ToHexString(dat.EffectiveFloor, dat.FloorLen)
-                    , ToHexString(dat.Padding, dat.PaddingLen));
+            dgv_data3.Rows.Insert(0, Common.ToHexString(dat.EffectiveFloor, dat.FloorLen)
+                    , Common.ToHexString(dat.Padding, dat.PaddingLen));
             SetDataGridCellRed(dgv_data3, 0, 1, dat.ChkPadding());
             //
             dgv_data3.Enabled = false;
             dgv_data3.CurrentCell = null;
-        }
-
-        /// <summary>
-        /// The first len bytes as two-digit hex without separators: 01,0A,FF gives "010AFF".
-        /// </summary>
-        private string ToHexString(byte[] data, int len)
-        {
-            return (data == null) ? "" : string.Concat(data.Take(len).Select(b => b.ToString("X2")));
         }
 
         /// <summary>

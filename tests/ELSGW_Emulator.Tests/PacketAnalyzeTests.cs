@@ -13,18 +13,9 @@ namespace ELSGW_Emulator.Tests
             TestEnvironment.Init();
         }
 
-        static byte[] Hex(string hex)
-        {
-            hex = hex.Replace(" ", "");
-            byte[] b = new byte[hex.Length / 2];
-            for (int i = 0; i < b.Length; i++)
-                b[i] = System.Convert.ToByte(hex.Substring(i * 2, 2), 16);
-            return b;
-        }
-
         static int Analyze(string hex, int pilot = 1)
         {
-            byte[] pkt = Hex(hex);
+            byte[] pkt = TestPeer.Hex(hex);
             return new PacketAnalyze().Analyze(pkt, pkt.Length, pilot);
         }
 

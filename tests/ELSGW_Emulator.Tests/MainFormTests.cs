@@ -1,0 +1,49 @@
+using System.Linq;
+using Xunit;
+
+namespace ELSGW_Emulator.Tests
+{
+    /// <summary>
+    /// The main window's jobs, through its own handlers and its own socket on 127.0.0.1:52000, with
+    /// the test as the security server on 52001.
+    /// </summary>
+    public class MainFormTests : System.IDisposable
+    {
+        const string SingleFloorCall = "1730 0014 01 01 11 01 00000000  01 12 0005 01 01 20 00 0003 0005 00 01 00 00 00 07 00 00";
+        readonly MainForm main = new MainForm();
+        readonly TestPeer peer = new TestPeer();
+
+        public void Dispose()
+        {
+            main.Dispose();
+            peer.Dispose();
+        }
+
+        [Fact]
+        public void StartSendsPowerOnPerBankAndStopCloses()
+        {
+            main.Start();
+            Assert.True(main.IsOpen);
+            var powerOn = peer.ReceiveCommand(0xF3);
+            Assert.Equal(new[] { "17 30 00 08 FF FF 01 01 00 00 00 00 F3 03 01 FF 00 00 00 00" }, powerOn.Select(TestPeer.ToHex));
+            main.Refresh();
+            Assert.Equal("[F3]Power ON", MainForm.Commands(main.SendGrid).Single());
+
+            main.Click("btnStart_Click");
+            Assert.False(main.IsOpen);
+            peer.Send(SingleFloorCall);
+            Assert.Empty(peer.ReceiveCommand(0x81));
+        }
+
+        [Fact]
+        public void FullAutoAcceptsValidSingleFloorCall()
+        {
+            main.Start();
+            peer.Send(SingleFloorCall);
+            var accept = peer.ReceiveCommand(0x81);
+            Assert.Equal(new[] { "17 30 00 08 11 01 01 01 00 00 00 00 81 06 00 05 00 01 07 00" }, accept.Select(TestPeer.ToHex));
+            main.Refresh();
+            Assert.Equal("[01]Single Floor Call", MainForm.Commands(main.ReceiveGrid).Single());
+        }
+    }
+}
