@@ -775,12 +775,13 @@ namespace ELSGW_Emulator
             {
                 if (blIsOpen)
                 {
-                    // An empty or out-of-range interval turns the box pink and cancels the check.
-                    // The pink clears on the next valid keypress.
+                    // An empty or out-of-range interval turns the box pink, cancels the check and
+                    // says why. The pink clears on the next valid keypress.
                     if (GeneralPktOption[intBankIdx].txtSndIntval.Text == "")
                     {
                         chkBox.Checked = false;
                         GeneralPktOption[intBankIdx].txtSndIntval.BackColor = Color.Pink;
+                        MessageBox.Show(LL_MESSAGE_INTERVAL_NOT_SET, "ELSGW Emulator", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
                     // The interval must lie within this bank's own minimum and maximum in
@@ -790,6 +791,7 @@ namespace ELSGW_Emulator
                     {
                         chkBox.Checked = false;
                         GeneralPktOption[intBankIdx].txtSndIntval.BackColor = Color.Pink;
+                        MessageBox.Show(LL_MESSAGE_INTERVAL_NOT_RANGE, "ELSGW Emulator", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
 

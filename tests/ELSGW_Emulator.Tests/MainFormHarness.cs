@@ -129,7 +129,15 @@ namespace ELSGW_Emulator.Tests
     /// </summary>
     sealed class TestPeer : IDisposable
     {
-        readonly UdpClient client = new UdpClient(new IPEndPoint(IPAddress.Any, 52001));
+        readonly UdpClient client;
+
+        public TestPeer() : this("0.0.0.0") { }
+
+        /// <summary>Listens on one address only (e.g. 127.0.0.3), to see where a packet was sent.</summary>
+        public TestPeer(string address)
+        {
+            client = new UdpClient(new IPEndPoint(IPAddress.Parse(address), 52001));
+        }
 
         public void Send(string hex)
         {
