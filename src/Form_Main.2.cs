@@ -407,13 +407,15 @@ namespace ELSGW_Emulator
         private void tmrEleState_Tick(object sender, EventArgs e)
         {
             int i;
-            byte[] sBuf = new byte[20] { 0x17, 0x30, 0x00, 0x08, 0xff, 0xff, 0x01, 0x01, 0x00, 0x00, 0x00, 0x00, 0x91, 0x06, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };
             string strFName = "";
             for (i = 0; i < 4; i++)
             {
                 if (this.chkEleStateEffective[i].Checked)
                 {
                     int j;
+                    // A fresh buffer per bank: the send is asynchronous and reads the buffer after this
+                    // call returns, so one shared buffer could carry the next bank's bytes.
+                    byte[] sBuf = new byte[20] { 0x17, 0x30, 0x00, 0x08, 0xff, 0xff, 0x01, 0x01, 0x00, 0x00, 0x00, 0x00, 0x91, 0x06, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };
                     //送信元デバイス番号
                     byte bytSgDevNo = (byte)((this.spbELSGWnumber.Value - 1) * 4 + (i + 1));
                     //提供情報

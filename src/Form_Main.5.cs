@@ -378,6 +378,14 @@ namespace ELSGW_Emulator
                 GeneralPktOption[i].txtIPaddress[1].Text = "168";
                 GeneralPktOption[i].txtIPaddress[2].Text = "0";
                 GeneralPktOption[i].txtIPaddress[3].Text = "100";
+                // [GENERAL_PKT] IP_ADDRESS in the ini, where set, replaces that default destination.
+                string[] strIniIp = iniFile.getValueString("GENERAL_PKT", "IP_ADDRESS").Split('.');
+                if (strIniIp.Length == 4)
+                {
+                    GeneralPktOption[i].lblIPaddress.Text = string.Join(".", strIniIp);
+                    for (int j = 0; j < strIniIp.Length; j++)
+                        GeneralPktOption[i].txtIPaddress[j].Text = strIniIp[j];
+                }
 
                 GeneralPktOption[i].txtIPaddress[0].MaxLength = 3;
                 GeneralPktOption[i].txtIPaddress[1].MaxLength = 3;

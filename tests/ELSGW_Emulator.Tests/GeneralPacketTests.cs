@@ -83,7 +83,7 @@ namespace ELSGW_Emulator.Tests
 
         [Theory]
         [InlineData("3", "127.0.0.3", 0)]
-        [InlineData("256", "192.168.0.100", 1)]
+        [InlineData("256", "127.0.0.1", 1)]
         public void SetIpTakesTheBoxesOnlyWhenWellFormed(string last, string expected, int errors)
         {
             SetUnicast(1, last);
