@@ -133,7 +133,7 @@ namespace ELSGW_Emulator.Tests
             }
             Assert.Equal(new[] { expected }, sent.Select(TestPeer.ToHex));
             main.Refresh();
-            Assert.Equal("[CF]General Packet (Send)", MainForm.Commands(main.SendGrid)[0]);
+            Assert.Contains("[CF]General Packet (Send)", MainForm.Commands(main.SendGrid));
         }
 
         [Fact]

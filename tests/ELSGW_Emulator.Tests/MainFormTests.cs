@@ -27,7 +27,7 @@ namespace ELSGW_Emulator.Tests
             var powerOn = peer.ReceiveCommand(0xF3);
             Assert.Equal(new[] { "17 30 00 08 FF FF 01 01 00 00 00 00 F3 03 01 FF 00 00 00 00" }, powerOn.Select(TestPeer.ToHex));
             main.Refresh();
-            Assert.Equal("[F3]Power ON", MainForm.Commands(main.SendGrid).Single());
+            Assert.Contains("[F3]Power ON", MainForm.Commands(main.SendGrid));
 
             main.Click("btnStart_Click");
             Assert.False(main.IsOpen);

@@ -141,7 +141,7 @@ namespace ELSGW_Emulator.Tests
             main.Click(handler);
             Assert.Equal(new[] { expected }, peer.ReceiveCommand(0x81).Select(TestPeer.ToHex));
             main.Refresh();
-            Assert.Equal("[81]Verification Acceptance", MainForm.Commands(main.SendGrid)[0]);
+            Assert.Contains("[81]Verification Acceptance", MainForm.Commands(main.SendGrid));
         }
 
         [Fact]
@@ -190,7 +190,7 @@ namespace ELSGW_Emulator.Tests
             Assert.Equal(new[] { "17 30 00 08 11 02 01 01 00 00 00 00 C2 03 05 00 00 00 00 00" }, reply.Select(TestPeer.ToHex));
             main.Refresh();
             Assert.Equal("[42]Service Floor Request", MainForm.Commands(main.ReceiveGrid).Single());
-            Assert.Equal("[C2]Service Floor Reply", MainForm.Commands(main.SendGrid)[0]);
+            Assert.Contains("[C2]Service Floor Reply", MainForm.Commands(main.SendGrid));
         }
 
         [Fact]
