@@ -30,7 +30,7 @@ namespace ELSGW_Emulator
 
             // Only sent, so nothing is checked. Values follow the column order.
             dgv_header.Rows.Insert(0, ec.Identifier.ToString("X4"), ec.DataLength.ToString("X4"), ec.DstDevType.ToString("X2"), ec.DstDevNumber.ToString("X2"),
-                ec.SrcDevType.ToString("X2"), ec.SrcDevNumber.ToString("X2"), BitConverter.ToString(ec.HeaderReserve).Replace("-", ""));
+                ec.SrcDevType.ToString("X2"), ec.SrcDevNumber.ToString("X2"), Common.ToHexString(ec.HeaderReserve, 4));
             dgv_data1.Rows.Insert(0, ec.CmndNumber.ToString("X2"), ec.CmndLength.ToString("X2"), ec.SubCommand.ToString("X2"), ec.Direction.ToString("X2"),
                 ec.EleNumber.ToString("X2"), ec.CallAttr.ToString("X2"), ec.Reserve1.ToString("X2"), ec.Deck.ToString("X2"),
                 ec.Reserve2.ToString("X2"), ec.Reserve3.ToString("X2"), ec.FloorLen_F.ToString("X2"), ec.FloorLen_R.ToString("X2"));

@@ -36,8 +36,7 @@ namespace ELSGW_Emulator
                     , dat.DstDevNumber.ToString("X2")
                     , dat.SrcDevType.ToString("X2")
                     , dat.SrcDevNumber.ToString("X2")
-                    , dat.HeaderReserve[0].ToString("X2") + dat.HeaderReserve[1].ToString("X2") +
-                        dat.HeaderReserve[2].ToString("X2") + dat.HeaderReserve[3].ToString("X2"));
+                    , Common.ToHexString(dat.HeaderReserve, 4));
             // The checks are called on FloorUnlock, so its hiding Chk methods run, not HeaderData's.
             SetDataGridCellRed(dgv_header, 0, 0, dat.ChkIDcode());
             SetDataGridCellRed(dgv_header, 0, 1, dat.ChkDataLength());

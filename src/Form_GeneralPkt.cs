@@ -36,7 +36,7 @@ namespace ELSGW_Emulator
 
             // Values follow the column order; byte arrays show as one hex string, e.g. "00000000".
             dgv_header.Rows.Insert(0, gp.Identifier.ToString("X4"), gp.DataLength.ToString("X4"), gp.DstDevType.ToString("X2"), gp.DstDevNumber.ToString("X2"),
-                gp.SrcDevType.ToString("X2"), gp.SrcDevNumber.ToString("X2"), BitConverter.ToString(gp.HeaderReserve).Replace("-", ""));
+                gp.SrcDevType.ToString("X2"), gp.SrcDevNumber.ToString("X2"), Common.ToHexString(gp.HeaderReserve, 4));
             dgv_data1.Rows.Insert(0, gp.CmndNumber.ToString("X2"), gp.CmndLength.ToString("X2"),
                 Common.ToHexString(gp.bytData, gp.CmndLength), Common.ToHexString(gp.Padding, gp.PaddingLen));
 

@@ -34,7 +34,7 @@ namespace ELSGW_Emulator
 
             // Values follow the column order; byte arrays show as one hex string, e.g. "00000000".
             dgv_header.Rows.Insert(0, hb.Identifier.ToString("X4"), hb.DataLength.ToString("X4"), hb.DstDevType.ToString("X2"), hb.DstDevNumber.ToString("X2"),
-                hb.SrcDevType.ToString("X2"), hb.SrcDevNumber.ToString("X2"), BitConverter.ToString(hb.HeaderReserve).Replace("-", ""));
+                hb.SrcDevType.ToString("X2"), hb.SrcDevNumber.ToString("X2"), Common.ToHexString(hb.HeaderReserve, 4));
             dgv_data1.Rows.Insert(0, hb.CmndNumber.ToString("X2"), hb.CmndLength.ToString("X2"), hb.ToEleData.ToString("X2"), hb.EleData1.ToString("X2"),
                 hb.EleData2.ToString("X2"), hb.Reserve1.ToString("X2"), hb.Reserve2.ToString("X2"), hb.Reserve3.ToString("X2"));
 

@@ -34,7 +34,7 @@ namespace ELSGW_Emulator
 
             // Values follow the column order; byte arrays show as one hex string, e.g. "00000000".
             dgv_header.Rows.Insert(0, op.Identifier.ToString("X4"), op.DataLength.ToString("X4"), op.DstDevType.ToString("X2"), op.DstDevNumber.ToString("X2"),
-                op.SrcDevType.ToString("X2"), op.SrcDevNumber.ToString("X2"), BitConverter.ToString(op.HeaderReserve).Replace("-", ""));
+                op.SrcDevType.ToString("X2"), op.SrcDevNumber.ToString("X2"), Common.ToHexString(op.HeaderReserve, 4));
             dgv_data1.Rows.Insert(0, op.CmndNumber.ToString("X2"), op.CmndLength.ToString("X2"), op.OperationCar1.ToString("X2"), op.OperationCar2.ToString("X2"),
                 op.Reserve1.ToString("X2"), op.Reserve2.ToString("X2"), op.Reserve3.ToString("X2"), op.Reserve4.ToString("X2"));
 

@@ -34,9 +34,9 @@ namespace ELSGW_Emulator
 
             // Values follow the column order; byte arrays show as one hex string, e.g. "00000000".
             dgv_header.Rows.Insert(0, po.Identifier.ToString("X4"), po.DataLength.ToString("X4"), po.DstDevType.ToString("X2"), po.DstDevNumber.ToString("X2"),
-                po.SrcDevType.ToString("X2"), po.SrcDevNumber.ToString("X2"), BitConverter.ToString(po.HeaderReserve).Replace("-", ""));
+                po.SrcDevType.ToString("X2"), po.SrcDevNumber.ToString("X2"), Common.ToHexString(po.HeaderReserve, 4));
             dgv_data1.Rows.Insert(0, po.CmndNumber.ToString("X2"), po.CmndLength.ToString("X2"), po.DeviceType.ToString("X2"), po.EleNumber.ToString("X2"),
-                po.Reserve1.ToString("X2"), BitConverter.ToString(po.Padding).Replace("-", ""));
+                po.Reserve1.ToString("X2"), Common.ToHexString(po.Padding, 3));
 
             // Only a received packet is checked, with the same checks as CheckPowerOnData. They are called on
             // PowerON itself: the base ChkSrcDevNumber would throw, as its DataLimit is never set.

@@ -36,8 +36,7 @@ namespace ELSGW_Emulator
                     , pkt.DstDevNumber.ToString("X2")
                     , pkt.SrcDevType.ToString("X2")
                     , pkt.SrcDevNumber.ToString("X2")
-                    , pkt.HeaderReserve[0].ToString("X2") + pkt.HeaderReserve[1].ToString("X2") +
-                        pkt.HeaderReserve[2].ToString("X2") + pkt.HeaderReserve[3].ToString("X2"));
+                    , Common.ToHexString(pkt.HeaderReserve, 4));
             SetDataGridCellRed(dgv_header, 0, 0, pkt.ChkIDcode());
             SetDataGridCellRed(dgv_header, 0, 1, pkt.ChkDataLength());
             SetDataGridCellRed(dgv_header, 0, 2, pkt.ChkDstDevType());

@@ -30,7 +30,7 @@ namespace ELSGW_Emulator
             // Only sent, so nothing is checked. SmartphoneInfo never sets DataLimit, so the base
             // ChkSrcDevNumber would throw anyway.
             dgv_header.Rows.Insert(0, sp.Identifier.ToString("X4"), sp.DataLength.ToString("X4"), sp.DstDevType.ToString("X2"), sp.DstDevNumber.ToString("X2"),
-                sp.SrcDevType.ToString("X2"), sp.SrcDevNumber.ToString("X2"), BitConverter.ToString(sp.HeaderReserve).Replace("-", ""));
+                sp.SrcDevType.ToString("X2"), sp.SrcDevNumber.ToString("X2"), Common.ToHexString(sp.HeaderReserve, 4));
             dgv_data1.Rows.Insert(0, sp.CmndNumber.ToString("X2"), sp.CmndLength.ToString("X2"), sp.EleNumber.ToString("X2"), sp.CarPosArrive.ToString("X2"),
                 sp.CarPosDisp.ToString("X2"), sp.ArriveCheck1.ToString("X2"), sp.ArriveCheck2.ToString("X2"), sp.Reserve1.ToString("X2"));
             dgv_header.Enabled = false;

@@ -34,7 +34,7 @@ namespace ELSGW_Emulator
 
             // Values follow the column order; byte arrays show as one hex string, e.g. "00000000".
             dgv_header.Rows.Insert(0, ti.Identifier.ToString("X4"), ti.DataLength.ToString("X4"), ti.DstDevType.ToString("X2"), ti.DstDevNumber.ToString("X2"),
-                ti.SrcDevType.ToString("X2"), ti.SrcDevNumber.ToString("X2"), BitConverter.ToString(ti.HeaderReserve).Replace("-", ""));
+                ti.SrcDevType.ToString("X2"), ti.SrcDevNumber.ToString("X2"), Common.ToHexString(ti.HeaderReserve, 4));
             dgv_data1.Rows.Insert(0, ti.CmndNumber.ToString("X2"), ti.CmndLength.ToString("X2"), ti.Year.ToString("X2"), ti.Month.ToString("X2"),
                 ti.Day.ToString("X2"), ti.Hour.ToString("X2"), ti.Minute.ToString("X2"), ti.Week.ToString("X2"));
 

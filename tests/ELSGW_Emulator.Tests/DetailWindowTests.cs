@@ -12,17 +12,8 @@ namespace ELSGW_Emulator.Tests
     /// real way (the peer sends to the running emulator, or the emulator sends), the row is made
     /// current and the grid's own double-click handler runs.
     /// </summary>
-    public class DetailWindowTests : IDisposable
+    public class DetailWindowTests : MainFormTest
     {
-        readonly MainForm main = new MainForm();
-        readonly TestPeer peer = new TestPeer();
-
-        public void Dispose()
-        {
-            main.Dispose();
-            peer.Dispose();
-        }
-
         // Each packet has exactly one bad field; its cell is the only red one.
         [Theory]
         [InlineData("1730 0014 01 01 11 01 00000000  01 12 0005 01 01 20 00 0003 0005 00 05 00 00 00 07 00 00",

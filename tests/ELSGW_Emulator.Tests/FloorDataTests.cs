@@ -9,17 +9,8 @@ namespace ELSGW_Emulator.Tests
     /// The per-bank floor data form (ToSelectForm) that call info (0xC3) carries, opened from the
     /// main window and edited through its own controls.
     /// </summary>
-    public class FloorDataTests : System.IDisposable
+    public class FloorDataTests : MainFormTest
     {
-        readonly MainForm main = new MainForm();
-        readonly TestPeer peer = new TestPeer();
-
-        public void Dispose()
-        {
-            main.Dispose();
-            peer.Dispose();
-        }
-
         [Fact]
         public void FloorDataSetInBank1FormIsSentInCallInfo()
         {

@@ -11,23 +11,19 @@ namespace ELSGW_Emulator.Tests
     /// The general packet tab (0xCF): data boxes, copy, clear, address, one send and continuous
     /// send, through the main window's own handlers.
     /// </summary>
-    public class GeneralPacketTests : IDisposable
+    public class GeneralPacketTests : MainFormTest
     {
-        readonly MainForm main = new MainForm();
-        readonly TestPeer peer = new TestPeer();
-
         public GeneralPacketTests()
         {
             main.Get<TabControl>("tabControl1").SelectedIndex = 4;   // General Packet
             main.Get<CheckBox>("chkGeneralPktEffective").Checked = true;
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             foreach (System.Timers.Timer t in main.Get<System.Timers.Timer[]>("tmrGeneralPkt"))
                 t.Stop();
-            main.Dispose();
-            peer.Dispose();
+            base.Dispose();
         }
 
         TextBox Data(int bank, int box) { return main.Get<TextBox>("txtGeneralPktDat" + box + "_B" + bank); }
@@ -124,13 +120,7 @@ namespace ELSGW_Emulator.Tests
             main.Click("btnGeneralPktCopy_B2_Click");
             main.Start();
 
-            peer.Dispose();   // listen on 127.0.0.3 alone
-            List<byte[]> sent;
-            using (TestPeer at = new TestPeer("127.0.0.3"))
-            {
-                main.Click("btnGeneralPktSnd_B2_Click");
-                sent = at.ReceiveCommand(0xCF);
-            }
+            List<byte[]> sent = ReceiveAt("127.0.0.3", 0xCF, () => main.Click("btnGeneralPktSnd_B2_Click"));
             Assert.Equal(new[] { expected }, sent.Select(TestPeer.ToHex));
             main.Refresh();
             Assert.Contains("[CF]General Packet (Send)", MainForm.Commands(main.SendGrid));

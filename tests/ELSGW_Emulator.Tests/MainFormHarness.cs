@@ -124,6 +124,35 @@ namespace ELSGW_Emulator.Tests
     }
 
     /// <summary>
+    /// A test class's main window and its peer on every address, both closed after each test.
+    /// </summary>
+    public abstract class MainFormTest : IDisposable
+    {
+        internal readonly MainForm main = new MainForm();
+        internal readonly TestPeer peer = new TestPeer();
+
+        public virtual void Dispose()
+        {
+            main.Dispose();
+            peer.Dispose();
+        }
+
+        /// <summary>
+        /// Packets of the command that reach the send port on this address alone, sent by the action or,
+        /// for a request already sent, by the monitor tick (the peer on every address is closed first).
+        /// </summary>
+        internal List<byte[]> ReceiveAt(string address, byte command, Action send)
+        {
+            peer.Dispose();
+            using (TestPeer at = new TestPeer(address))
+            {
+                send();
+                return at.ReceiveCommand(command);
+            }
+        }
+    }
+
+    /// <summary>
     /// A security server on this machine: listens on the emulator's send port (DEBUG SEND_PORT 52001)
     /// and sends to its receive port (52000).
     /// </summary>

@@ -7,18 +7,9 @@ namespace ELSGW_Emulator.Tests
     /// The main window's jobs, through its own handlers and its own socket on 127.0.0.1:52000, with
     /// the test as the security server on 52001.
     /// </summary>
-    public class MainFormTests : System.IDisposable
+    public class MainFormTests : MainFormTest
     {
         const string SingleFloorCall = "1730 0014 01 01 11 01 00000000  01 12 0005 01 01 20 00 0003 0005 00 01 00 00 00 07 00 00";
-        readonly MainForm main = new MainForm();
-        readonly TestPeer peer = new TestPeer();
-
-        public void Dispose()
-        {
-            main.Dispose();
-            peer.Dispose();
-        }
-
         [Fact]
         public void StartSendsPowerOnPerBankAndStopCloses()
         {

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -10,7 +9,7 @@ namespace ELSGW_Emulator.Tests
     /// Replies to the security servers: verification acceptance (0x81) in its three modes and the
     /// service-floor reply (0xC2), through the main window's own handlers.
     /// </summary>
-    public class ReplyJobTests : System.IDisposable
+    public class ReplyJobTests : MainFormTest
     {
         // Single floor hall call (0x01) to bank 01 from SEAC 001, device 5, sequence 07.
         const string SingleFloorCall = "1730 0014 01 01 11 01 00000000  01 12 0005 01 01 20 00 0003 0005 00 01 00 00 00 07 00 00";
@@ -18,15 +17,6 @@ namespace ELSGW_Emulator.Tests
         const string MultiFloorCarCall = "1730 0018 01 01 11 01 00000000  02 14 0005 02 01 20 00 0003 0000 00 00 00 00 00 09 02 00  05 06 0000";
         // Service floor request (0x42) to bank 01 from SEAC 002, sequence 05, one floor.
         const string ServiceFloorRequest = "1730 0010 01 01 11 02 00000000  42 0C 01 01 FF 00 00 00 00 05 01 00  03 01 0000";
-        readonly MainForm main = new MainForm();
-        readonly TestPeer peer = new TestPeer();
-
-        public void Dispose()
-        {
-            main.Dispose();
-            peer.Dispose();
-        }
-
         /// <summary>Ticks a radio button as a click does and runs its Click handler.</summary>
         void Choose(string radio)
         {
@@ -45,20 +35,6 @@ namespace ELSGW_Emulator.Tests
         void Select(string combo, int index)
         {
             main.Get<ComboBox>(combo).SelectedIndex = index;
-        }
-
-        /// <summary>
-        /// Acceptances that reach the send port on this address alone, sent by the action or, for a
-        /// request already sent, by the monitor tick (the peer on every address is closed first).
-        /// </summary>
-        List<byte[]> ReceiveAt(string address, System.Action send)
-        {
-            peer.Dispose();
-            using (TestPeer at = new TestPeer(address))
-            {
-                send();
-                return at.ReceiveCommand(0x81);
-            }
         }
 
         [Fact]
@@ -107,7 +83,7 @@ namespace ELSGW_Emulator.Tests
             main.Click("btnVerifyManualIP_Click");
             main.Start();
             peer.Send(SingleFloorCall);
-            Assert.Equal(new[] { "17 30 00 08 12 01 01 01 00 00 00 00 81 06 00 05 00 01 07 00" }, ReceiveAt("127.0.0.3", () => { }).Select(TestPeer.ToHex));
+            Assert.Equal(new[] { "17 30 00 08 12 01 01 01 00 00 00 00 81 06 00 05 00 01 07 00" }, ReceiveAt("127.0.0.3", 0x81, () => { }).Select(TestPeer.ToHex));
         }
 
         [Theory]
@@ -154,7 +130,7 @@ namespace ELSGW_Emulator.Tests
             Assert.Equal(255, main.Get<NumericUpDown>("spnDevNumManual").Value);
             Assert.True(main.Get<TextBox>("txtVerifyManualIP").ReadOnly);
             main.Start();
-            var accept = ReceiveAt("127.0.0.3", () => main.Click("btnVerifySendCall_Click"));
+            var accept = ReceiveAt("127.0.0.3", 0x81, () => main.Click("btnVerifySendCall_Click"));
             Assert.Equal(new[] { "17 30 00 08 21 FF 01 01 00 00 00 00 81 06 00 01 00 00 00 00" }, accept.Select(TestPeer.ToHex));
         }
 

@@ -11,17 +11,8 @@ namespace ELSGW_Emulator.Tests
     /// Effective boxes and the pilot number do. Timer handlers are called directly; the test is the
     /// security server on 52001.
     /// </summary>
-    public class SendJobTests : IDisposable
+    public class SendJobTests : MainFormTest
     {
-        readonly MainForm main = new MainForm();
-        readonly TestPeer peer = new TestPeer();
-
-        public void Dispose()
-        {
-            main.Dispose();
-            peer.Dispose();
-        }
-
         /// <summary>Starts, then stops the periodic timers so that only the handlers a test calls send.</summary>
         void StartQuiet()
         {
