@@ -59,7 +59,7 @@ namespace ELSGW_Emulator
             this.groupBox_header.Size = new System.Drawing.Size(787, 80);
             this.groupBox_header.TabIndex = 0;
             this.groupBox_header.TabStop = false;
-            this.groupBox_header.Text = "Transmission packet header";
+            this.groupBox_header.Text = "Packet header";
             // 
             // dgv_header
             // 
@@ -121,7 +121,7 @@ namespace ELSGW_Emulator
             this.groupBox_data.Size = new System.Drawing.Size(555, 101);
             this.groupBox_data.TabIndex = 1;
             this.groupBox_data.TabStop = false;
-            this.groupBox_data.Text = "Transmission packet data";
+            this.groupBox_data.Text = "Packet data";
             // 
             // dgv_data1
             // 

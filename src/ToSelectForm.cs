@@ -87,6 +87,7 @@ namespace ELSGW_Emulator
                     dgv.Rows[j].Cells[i].Style.BackColor = ub_lock[j] ? Color.LightGray : Color.White;
                 }
             }
+            dgv.Invalidate();
         }
 
         private void nudFront_ValueChanged(object sender, EventArgs e)
