@@ -305,15 +305,14 @@ namespace ELSGW_Emulator
         /// <returns>入力可：True 入力不可：False</returns>
         public bool Z_ChkScope(TextBox tbx, int v_min, int v_max)
         {
-            int v_chk = 0;
+            short v_chk = 0;
             bool v_ret = false;
 
             //入力テキストチェック
-            if (tbx.Text != "")
+            // The text is parsed as Int16, so values outside -32768..32767 or non-digit text
+            // fall to the else branch below.
+            if (Int16.TryParse(tbx.Text, out v_chk))
             {
-                // The text is parsed as Int16, so values outside -32768..32767 or non-digit text
-                // throw an exception here.
-                v_chk = Convert.ToInt16(tbx.Text, 10);
                 if (v_chk >= v_min && v_chk <= v_max)
                 {
                     tbx.BackColor = Color.White;

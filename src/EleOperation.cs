@@ -45,7 +45,7 @@ namespace ELSGW_Emulator
             PilotNumber = PilotNum;
 
             // 受信バッファ長の確認
-            if (Packet.Length < ConstData.LL_HEADER_SIZE + ConstData.LL_ELE_OPERATION_DATA_SIZE)
+            if (PacketLen < ConstData.LL_HEADER_SIZE + ConstData.LL_ELE_OPERATION_DATA_SIZE)
             {
                 return -1;
             }
@@ -141,7 +141,7 @@ namespace ELSGW_Emulator
                 this.HeaderReserve[i] = 0;
             }
             this.CmndNumber     = 0;
-            this.DataLength     = 0;
+            this.CmndLength     = 0;
             this.OperationCar1  = 0;
             this.OperationCar2  = 0;
             this.Reserve1       = 0;

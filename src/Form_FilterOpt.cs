@@ -133,6 +133,7 @@ namespace ELSGW_Emulator
                 // Cancelling the dialog leaves both the button and the stored colour unchanged.
                 FilterOpt.GridColor[(int)btn.Tag] = dialog.Color; // 要素の位置はボタンのTagに入ってる
             }
+            dialog.Dispose();
         }
 
         /// <summary>

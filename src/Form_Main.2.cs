@@ -270,8 +270,9 @@ namespace ELSGW_Emulator
             {
                 cmbMyIpAdr.Items.Add(ip);
             }
-            // Index 0 throws if the host has no IPv4 address, because the list is then empty.
-            cmbMyIpAdr.SelectedIndex = 0;
+            // A host with no IPv4 address leaves the list empty and nothing selected; Start then
+            // does nothing.
+            if (cmbMyIpAdr.Items.Count > 0) cmbMyIpAdr.SelectedIndex = 0;
         }
         /// <summary>
         /// スタート

@@ -28,12 +28,13 @@ namespace ELSGW_Emulator {
 			ofd.CheckFileExists = true;
 			ofd.CheckPathExists = true;
 
+			System.IO.StreamReader sr = null;
 			if (ofd.ShowDialog() == DialogResult.OK) {
 				try {
 					dtGridELSGWtoSEAC.Rows.Clear();     //データグリッドの中身を消す
 					lblSndCnt.Text = "0";               //カウントラベルを0にする
 
-					System.IO.StreamReader sr = new System.IO.StreamReader(ofd.FileName, System.Text.Encoding.GetEncoding("Shift_JIS"));
+					sr = new System.IO.StreamReader(ofd.FileName, System.Text.Encoding.GetEncoding("Shift_JIS"));
 					// The first line must be a header containing LL_TIME_FORMAT. A file without it
 					// is rejected before any row is read, but the grid has already been cleared
 					// above.
@@ -96,6 +97,8 @@ namespace ELSGW_Emulator {
 					}
 
 				} catch {
+					// A line that fails to parse leaves the file open; it is closed here.
+					if (sr != null) sr.Close();
 					MessageBox.Show("Unable to load the file.", "ELSGW Emulator", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				}
 			}
@@ -125,6 +128,7 @@ namespace ELSGW_Emulator {
 			ofd.CheckFileExists = true;
 			ofd.CheckPathExists = true;
 
+			System.IO.StreamReader sr = null;
 			if (ofd.ShowDialog() == DialogResult.OK) {
 				try {
 					dtGridSEACtoELSGW.Rows.Clear();     //データグリッドの中身を消す
@@ -133,7 +137,7 @@ namespace ELSGW_Emulator {
 					// disp records whether this line inserted a row, so the broadcast check below
 					// only touches Rows[0] when that row belongs to this line.
 					bool disp;
-					System.IO.StreamReader sr = new System.IO.StreamReader(ofd.FileName, System.Text.Encoding.GetEncoding("Shift_JIS"));
+					sr = new System.IO.StreamReader(ofd.FileName, System.Text.Encoding.GetEncoding("Shift_JIS"));
 					if (sr.ReadLine().IndexOf(LL_TIME_FORMAT) < 0) {    //タイトル行はなにがあっても読み込まれる
 						sr.Close();
 						MessageBox.Show("Unable to load the file.", "ELSGW Emulator", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -201,6 +205,8 @@ namespace ELSGW_Emulator {
 					}
 
 				} catch {
+					// A line that fails to parse leaves the file open; it is closed here.
+					if (sr != null) sr.Close();
 					MessageBox.Show("Unable to load the file.", "ELSGW Emulator", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				}
 			}
@@ -233,6 +239,8 @@ namespace ELSGW_Emulator {
 
 			// The current row is used rather than e.RowIndex, so the clicked row is assumed to be
 			// the current one.
+			// A double-click on the header of an empty grid has no current row.
+			if (dat.CurrentRow == null) return;
 			CurrentRowIndex = dat.CurrentRow.Index;
 
 			strData = dat.Rows[CurrentRowIndex].Cells[7].Value.ToString().Replace(" ", "");
@@ -302,6 +310,8 @@ namespace ELSGW_Emulator {
 			int CurrentRowIndex;
 			DataGridView dat = (DataGridView)sender;
 
+			// A double-click on the header of an empty grid has no current row.
+			if (dat.CurrentRow == null) return;
 			CurrentRowIndex = dat.CurrentRow.Index;
 
 			strData = dat.Rows[CurrentRowIndex].Cells[7].Value.ToString().Replace(" ", "");

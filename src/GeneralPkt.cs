@@ -316,7 +316,7 @@ namespace ELSGW_Emulator
 				HeaderReserve[i] = 0;
 			}
 			CmndNumber		= 0;
-			DataLength		= 0;
+			CmndLength		= 0;
 			for (int i=0; i<Padding.Length; i++)
 			{
 				Padding[i] = 0;

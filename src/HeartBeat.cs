@@ -360,7 +360,7 @@ namespace ELSGW_Emulator
 				HeaderReserve[i] = 0;
 			}
 			CmndNumber		= 0;
-			DataLength		= 0;
+			CmndLength		= 0;
 			ToEleData		= 0;
 			EleData1		= 0;
 			EleData2		= 0;

@@ -456,8 +456,8 @@ namespace ELSGW_Emulator
         }
 
         /// <summary>
-        /// Unlike SingleFloor.Analyze, this method has no length check. A Packet shorter than 20
-        /// bytes throws IndexOutOfRangeException, and PacketLen is ignored. It always returns 0.
+        /// Returns 2 when PacketLen is under 20 bytes, with nothing parsed; bytes past 20 are
+        /// ignored. Otherwise it returns 0: the values are not checked.
         /// </summary>
         public Int32 Analyze(byte[] Packet, Int32 PacketLen, Int32 PilotNum)
         {
@@ -465,6 +465,12 @@ namespace ELSGW_Emulator
             InitZeroClear();
             // set param
             PilotNumber = PilotNum;
+
+            // Length check
+            if (PacketLen < 20)
+            {
+                return 2;   // error
+            }
 
             Identifier = (UInt16)(Packet[index++] * 256 + Packet[index++]);
             DataLength = (UInt16)(Packet[index++] * 256 + Packet[index++]);
@@ -505,9 +511,7 @@ namespace ELSGW_Emulator
             }
 
             CmndNumber = 0;
-            // This clears DataLength again, while CmndLength is left untouched. The value from the
-            // previous frame stays until line 433 overwrites it.
-            DataLength   = 0;
+            CmndLength   = 0;
             EleNumber    = 0;
             CarPosArrive = 0;
             CarPosDisp   = 0;

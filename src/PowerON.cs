@@ -150,9 +150,7 @@ namespace ELSGW_Emulator
                 HeaderReserve[i] = 0;
             }
             CmndNumber      = 0;
-            // DataLength is cleared twice and CmndLength not at all; Analyze overwrites both
-            // whenever it reads the fields.
-            DataLength      = 0;
+            CmndLength      = 0;
             DeviceType      = 0;
             EleNumber       = 0;
             Reserve1        = 0;

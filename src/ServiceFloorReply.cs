@@ -101,7 +101,7 @@ namespace ELSGW_Emulator
                 HeaderReserve[i]    = 0;
             }
             CmndNumber          = 0;
-            DataLength          = 0;
+            CmndLength          = 0;
             SequenceNum         = 0;
             Reserve1            = 0;
             Reserve2            = 0;

@@ -62,7 +62,7 @@ namespace ELSGW_Emulator
         /// <param name="Packet">受信パケット</param>
         /// <param name="PacketLen">受信パケット長</param>
         /// <param name="PilotNum">アクセス対象パイロット番号</param>
-        /// <returns>0:Normal</returns>
+        /// <returns>0:Normal 2:Short</returns>
         public int Analyze(byte[] Packet, int PacketLen, int PilotNum)
         {
             // Read cursor into Packet; each field read advances it by its own width.
@@ -71,6 +71,12 @@ namespace ELSGW_Emulator
             // Clears the fields left over from the previous packet before this one is read.
             InitZeroClear();
             PilotNumber = PilotNum;
+
+            // 20 bytes are read in all; a shorter packet is rejected unread.
+            if (PacketLen < 20)
+            {
+                return 2;
+            }
 
             // Two-byte fields are high byte first; C# evaluates operands left to right, so
             // 0x12,0x34 gives 0x1234.
@@ -86,8 +92,7 @@ namespace ELSGW_Emulator
             {
                 HeaderReserve[i] = Packet[ln_Cnt++];
             }
-            // Command fields start at offset 12, so 20 bytes are read in all; a shorter array
-            // throws IndexOutOfRangeException.
+            // Command fields start at offset 12.
             CmndNumber = Packet[ln_Cnt++];
             CmndLength = Packet[ln_Cnt++];
             Year = Packet[ln_Cnt++];
@@ -97,7 +102,7 @@ namespace ELSGW_Emulator
             Minute = Packet[ln_Cnt++];
             Week = Packet[ln_Cnt++];
 
-            // Always returns 0; content is only checked by CheckTimeInfoData.
+            // Content is only checked by CheckTimeInfoData.
             return 0;
         }
 
@@ -174,7 +179,7 @@ namespace ELSGW_Emulator
                 HeaderReserve[i] = 0;
             }
             CmndNumber  = 0;
-            DataLength  = 0;
+            CmndLength  = 0;
             Year        = 0;
             Month       = 0;
             Day         = 0;

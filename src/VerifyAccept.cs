@@ -3,8 +3,8 @@ using System;
 namespace ELSGW_Emulator
 {
     /// <summary>
-    /// Parses a received authentication-accept packet: a 12-byte header followed by a 9-byte
-    /// command, 21 bytes in all.
+    /// Parses a received authentication-accept packet: a 12-byte header followed by an 8-byte
+    /// command, 20 bytes in all.
     /// </summary>
     public class VerifyAccept : HeaderData
     {
@@ -57,7 +57,7 @@ namespace ELSGW_Emulator
         /// <param name="Packet">受信パケット</param>
         /// <param name="PacketLen">受信パケット長</param>
         /// <param name="PilotNum">アクセス対象パイロット番号</param>
-        /// <returns>0:Normal</returns>
+        /// <returns>0:Normal 2:Short</returns>
         public int Analyze(byte[] Packet, int PacketLen, int PilotNum)
         {
             int ln_Cnt = 0;
@@ -65,6 +65,12 @@ namespace ELSGW_Emulator
             // Clears the fields left over from the previous packet before this one is read.
             InitZeroClear();
             PilotNumber = PilotNum;
+
+            // A packet shorter than 20 bytes is rejected unread.
+            if (PacketLen < 20)
+            {
+                return 2;
+            }
 
             // Two-byte fields are high byte first; operands are evaluated left to right, so the
             // cursor steps in packet order.
@@ -79,8 +85,7 @@ namespace ELSGW_Emulator
             {
                 HeaderReserve[i] = Packet[ln_Cnt++];
             }
-            // Command fields start at offset 12; a packet shorter than 21 bytes throws
-            // IndexOutOfRangeException.
+            // Command fields start at offset 12.
             CmndNumber = Packet[ln_Cnt++];
             CmndLength = Packet[ln_Cnt++];
             // High byte first: 0x27,0x0F gives 9999.
@@ -90,7 +95,7 @@ namespace ELSGW_Emulator
             SeqNumber = Packet[ln_Cnt++];
             Reserve1 = Packet[ln_Cnt++];
 
-            // Always returns 0; this class performs no checks on the values it reads.
+            // This class performs no checks on the values it reads.
             return 0;
         }
 
@@ -107,7 +112,7 @@ namespace ELSGW_Emulator
                 HeaderReserve[i] = 0;
             }
             CmndNumber  = 0;
-            DataLength  = 0;
+            CmndLength  = 0;
             DevNumber   = 0;
             AcceptState = 0;
             AssignedNumber = 0;

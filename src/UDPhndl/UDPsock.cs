@@ -153,6 +153,8 @@ namespace UDPhndl
             }
             catch (Exception A)
             {
+                // The socket that failed to bind or join is not kept open.
+                if (this.Udpsock != null) this.Udpsock.Close();
                 MessageBox.Show(A.Message);
                 return false;
             }
@@ -166,8 +168,10 @@ namespace UDPhndl
             try
             {
                 // The flag is set between Shutdown and Close. A receive that completes during
-                // teardown then returns without posting another receive.
-                Udpsock.Shutdown(SocketShutdown.Both);
+                // teardown then returns without posting another receive. Where the system refuses
+                // Shutdown on an unconnected UDP socket (Linux), the close goes on all the same.
+                try { Udpsock.Shutdown(SocketShutdown.Both); }
+                catch (SocketException S) when (S.SocketErrorCode == SocketError.NotConnected) { }
                 this.bl_CloseFlag = true;
                 Udpsock.Close();
                 return true;
@@ -201,7 +205,8 @@ namespace UDPhndl
         }
         /// <summary>
         /// Posts a receive. Where the runtime lacks ReceiveMessageFromAsync (Mono), ReceiveFromAsync
-        /// is posted on the same event args, and the bound local address stands for ToAddr.
+        /// is posted on the same event args, and the bound local address stands for ToAddr. A receive
+        /// that completes at once raises no Completed event, so it is handed on here.
         /// </summary>
         private void PostReceive(SocketAsyncEventArgs e)
         {
@@ -209,7 +214,7 @@ namespace UDPhndl
             {
                 try
                 {
-                    this.Udpsock.ReceiveMessageFromAsync(e);
+                    if (!this.Udpsock.ReceiveMessageFromAsync(e)) { OnReceiveCompleted(this, e); }
                     return;
                 }
                 catch (NotImplementedException)
@@ -217,7 +222,7 @@ namespace UDPhndl
                     this.bl_NoMessageFrom = true;
                 }
             }
-            this.Udpsock.ReceiveFromAsync(e);
+            if (!this.Udpsock.ReceiveFromAsync(e)) { OnReceiveCompleted(this, e); }
         }
         /// <summary>
         /// UDPパケットの受信完了時のコールバック処理
@@ -234,12 +239,13 @@ namespace UDPhndl
                 // No further receive is posted, so the receive loop ends here.
                 return;
             }
-            else if (e.BytesTransferred != 0)
+            else
             {
                 //次の書き込みアドレスが読み込みと等しいならは受信取込バッファフル
                 wk = (this.v_wr < RcvData.Length - 1) ? this.v_wr + 1 : 0;
-                // When the ring is full, the datagram is dropped, but receiving still continues.
-                if ((wk != this.v_re) && (e.BytesTransferred != 0))
+                // When the ring is full, or the datagram is empty or failed, it is dropped, but
+                // receiving still continues.
+                if ((wk != this.v_re) && (e.BytesTransferred != 0) && (e.SocketError == SocketError.Success))
                 {
                     //受信データを蓄積
                     RcvData[this.v_wr].RcvLength = e.BytesTransferred;

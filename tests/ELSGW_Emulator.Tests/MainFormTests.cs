@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 namespace ELSGW_Emulator.Tests
@@ -24,12 +25,25 @@ namespace ELSGW_Emulator.Tests
             Assert.False(main.IsOpen);
             peer.Send(SingleFloorCall);
             Assert.Empty(peer.ReceiveCommand(0x81));
+
+            // Stopped before anything is sent, the socket still closes (on Linux its Shutdown is refused)
+            // and frees the port for the next Start.
+            CheckBox bank1 = main.Get<CheckBox[]>("chkEleStateEffective")[0];
+            bank1.Checked = false;
+            main.Start();
+            main.Click("btnStart_Click");
+            bank1.Checked = true;
+            main.Start();
+            peer.Send(SingleFloorCall);
+            Assert.Single(peer.ReceiveCommand(0x81));
+            Assert.Empty(main.Messages);
         }
 
         [Fact]
         public void FullAutoAcceptsValidSingleFloorCall()
         {
             main.Start();
+            peer.Send("");   // an empty datagram does not end reception
             peer.Send(SingleFloorCall);
             var accept = peer.ReceiveCommand(0x81);
             Assert.Equal(new[] { "17 30 00 08 11 01 01 01 00 00 00 00 81 06 00 05 00 01 07 00" }, accept.Select(TestPeer.ToHex));

@@ -48,5 +48,21 @@ namespace ELSGW_Emulator.Tests
         {
             Assert.Equal(expected, Analyze(hex));
         }
+
+        // 19-byte fixed-length commands: rejected both alone and at the head of the socket's reused
+        // 512-byte receive buffer, whose stale tail must not be read as their last byte.
+        [Theory]
+        [InlineData("1730 0007 FF FF 01 05 00000000  91 06 0F 00 00 00 00", -1)]   // operation status from gateway 5
+        [InlineData("1730 0007 FF FF 01 05 00000000  F2 06 18 0C 1F 17 3B", 2)]    // time info from gateway 5
+        [InlineData("1730 0007 01 01 11 01 00000000  A2 06 01 01 01 00 00", 2)]    // smartphone info
+        [InlineData("1730 0007 01 01 11 01 00000000  81 06 0005 00 01 07", 2)]     // verification acceptance
+        public void RejectsShortFixedLengthCommand(string hex, int expected)
+        {
+            byte[] pkt = TestPeer.Hex(hex);
+            byte[] buffer = new byte[512];
+            pkt.CopyTo(buffer, 0);
+            Assert.Equal(expected, Analyze(hex));
+            Assert.Equal(expected, new PacketAnalyze().Analyze(buffer, pkt.Length, 1));
+        }
     }
 }
