@@ -167,12 +167,13 @@ namespace UDPhndl
         {
             try
             {
-                // The flag is set between Shutdown and Close. A receive that completes during
-                // teardown then returns without posting another receive. Where the system refuses
-                // Shutdown on an unconnected UDP socket (Linux), the close goes on all the same.
+                // The flag is set before Shutdown and Close. A receive that completes during
+                // teardown, or is woken by Shutdown, then returns without posting another receive.
+                // Where the system refuses Shutdown on an unconnected UDP socket (Linux), the close
+                // goes on all the same.
+                this.bl_CloseFlag = true;
                 try { Udpsock.Shutdown(SocketShutdown.Both); }
                 catch (SocketException S) when (S.SocketErrorCode == SocketError.NotConnected) { }
-                this.bl_CloseFlag = true;
                 Udpsock.Close();
                 return true;
             }
@@ -261,8 +262,8 @@ namespace UDPhndl
                     // never sees a half-written slot.
                     this.v_wr = wk;
                 }
-                //再度受信要求
-                PostReceive(e);
+                //再度受信要求 (a receive aborted by the close of its socket ends its loop)
+                if (e.SocketError != SocketError.OperationAborted) PostReceive(e);
             }
         }
         #endregion
