@@ -1104,11 +1104,11 @@ namespace ELSGW_Emulator
             // 
             this.label8.AutoSize = true;
             this.label8.Location = new System.Drawing.Point(6, 80);
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
+            InitializeComponentVerifyOperation();
+            InitializeComponentCallInfoSmartphone();
+            InitializeComponentGeneralPktBank1();
+            InitializeComponentGeneralPktBank3();
+            InitializeComponentMonitorGrids();
         }
 
         #endregion

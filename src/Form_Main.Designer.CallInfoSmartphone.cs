@@ -14,7 +14,7 @@ namespace ELSGW_Emulator
         /// Lays out the call-info and smartphone-info bank panels; every control must already be
         /// constructed, or this throws.
         /// </summary>
-        private void InitializeComponentPart3() {
+        private void InitializeComponentCallInfoSmartphone() {
             cmbEleCallInfoAttr_B2.Name = "cmbEleCallInfoAttr_B2";
             cmbEleCallInfoAttr_B2.Size = new System.Drawing.Size(110, 20);
             cmbEleCallInfoAttr_B2.TabIndex = 20;

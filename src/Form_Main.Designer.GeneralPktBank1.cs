@@ -7,7 +7,7 @@ namespace ELSGW_Emulator {
         /// <summary>
         /// Sets up banks 1–2 of General Packet; data bytes run nine per row, offsets +0 to +8.
         /// </summary>
-        private void InitializeComponentPart4() {
+        private void InitializeComponentGeneralPktBank1() {
             // 
             // label67
             // 

@@ -7,7 +7,7 @@ namespace ELSGW_Emulator
 {
     public partial class Form_Main : Form
     {
-        private void InitializeComponentPart5()
+        private void InitializeComponentGeneralPktBank3()
         {
             this.txtGeneralPktDat1_B2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtGeneralPktData_KeyPress);
             this.txtGeneralPktDat1_B2.Leave += new System.EventHandler(this.txtGeneralPktData_Leave);

@@ -2,7 +2,7 @@ namespace ELSGW_Emulator
 {
     public partial class Form_Main : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart6()
+        private void InitializeComponentMonitorGrids()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();

@@ -14,7 +14,7 @@ namespace ELSGW_Emulator
         /// <summary>
         /// Label heights and one TabIndex use LL_ELE_CAR_MAX; changing it alters this layout.
         /// </summary>
-        private void InitializeComponentPart2() 
+        private void InitializeComponentVerifyOperation() 
         {
             this.label8.Name = "label8";
             this.label8.Size = new System.Drawing.Size(103, LL_ELE_CAR_MAX);
