@@ -91,7 +91,7 @@ namespace ELSGW_Emulator
             label47.AutoSize = true;
             label47.Location = new System.Drawing.Point(10, 106);
             label47.Name = "label47";
-            label47.Size = new System.Drawing.Size(31, LL_ELE_CAR_MAX);
+            label47.Size = new System.Drawing.Size(31, 12);
             label47.TabIndex = 26;
             label47.Text = "Deck";
             // 
@@ -100,7 +100,7 @@ namespace ELSGW_Emulator
             label48.AutoSize = true;
             label48.Location = new System.Drawing.Point(10, 76);
             label48.Name = "label48";
-            label48.Size = new System.Drawing.Size(50, LL_ELE_CAR_MAX);
+            label48.Size = new System.Drawing.Size(50, 12);
             label48.TabIndex = 25;
             label48.Text = "Attribute";
             // 
@@ -109,7 +109,7 @@ namespace ELSGW_Emulator
             label49.AutoSize = true;
             label49.Location = new System.Drawing.Point(10, 46);
             label49.Name = "label49";
-            label49.Size = new System.Drawing.Size(108, LL_ELE_CAR_MAX);
+            label49.Size = new System.Drawing.Size(108, 12);
             label49.TabIndex = 24;
             label49.Text = "Elevator car number";
             // 
@@ -118,7 +118,7 @@ namespace ELSGW_Emulator
             label50.AutoSize = true;
             label50.Location = new System.Drawing.Point(10, 16);
             label50.Name = "label50";
-            label50.Size = new System.Drawing.Size(51, LL_ELE_CAR_MAX);
+            label50.Size = new System.Drawing.Size(51, 12);
             label50.TabIndex = 23;
             label50.Text = "Direction";
             // 
@@ -212,7 +212,7 @@ namespace ELSGW_Emulator
             label51.AutoSize = true;
             label51.Location = new System.Drawing.Point(10, 106);
             label51.Name = "label51";
-            label51.Size = new System.Drawing.Size(31, LL_ELE_CAR_MAX);
+            label51.Size = new System.Drawing.Size(31, 12);
             label51.TabIndex = 26;
             label51.Text = "Deck";
             // 
@@ -221,7 +221,7 @@ namespace ELSGW_Emulator
             label52.AutoSize = true;
             label52.Location = new System.Drawing.Point(10, 76);
             label52.Name = "label52";
-            label52.Size = new System.Drawing.Size(50, LL_ELE_CAR_MAX);
+            label52.Size = new System.Drawing.Size(50, 12);
             label52.TabIndex = 25;
             label52.Text = "Attribute";
             // 
@@ -230,7 +230,7 @@ namespace ELSGW_Emulator
             label53.AutoSize = true;
             label53.Location = new System.Drawing.Point(10, 46);
             label53.Name = "label53";
-            label53.Size = new System.Drawing.Size(108, LL_ELE_CAR_MAX);
+            label53.Size = new System.Drawing.Size(108, 12);
             label53.TabIndex = 24;
             label53.Text = "Elevator car number";
             // 
@@ -239,7 +239,7 @@ namespace ELSGW_Emulator
             label54.AutoSize = true;
             label54.Location = new System.Drawing.Point(10, 16);
             label54.Name = "label54";
-            label54.Size = new System.Drawing.Size(51, LL_ELE_CAR_MAX);
+            label54.Size = new System.Drawing.Size(51, 12);
             label54.TabIndex = 23;
             label54.Text = "Direction";
             // 
@@ -337,7 +337,7 @@ namespace ELSGW_Emulator
             label28.AutoSize = true;
             label28.Location = new System.Drawing.Point(6, 85);
             label28.Name = "label28";
-            label28.Size = new System.Drawing.Size(118, LL_ELE_CAR_MAX);
+            label28.Size = new System.Drawing.Size(118, 12);
             label28.TabIndex = 137;
             label28.Text = "Sender device number";
             // 
@@ -346,7 +346,7 @@ namespace ELSGW_Emulator
             label29.AutoSize = true;
             label29.Location = new System.Drawing.Point(6, 63);
             label29.Name = "label29";
-            label29.Size = new System.Drawing.Size(103, LL_ELE_CAR_MAX);
+            label29.Size = new System.Drawing.Size(103, 12);
             label29.TabIndex = 136;
             label29.Text = "Sender device type";
             // 
@@ -355,7 +355,7 @@ namespace ELSGW_Emulator
             label30.AutoSize = true;
             label30.Location = new System.Drawing.Point(6, 42);
             label30.Name = "label30";
-            label30.Size = new System.Drawing.Size(125, LL_ELE_CAR_MAX);
+            label30.Size = new System.Drawing.Size(125, 12);
             label30.TabIndex = 124;
             label30.Text = "Address device number";
             // 
@@ -364,7 +364,7 @@ namespace ELSGW_Emulator
             label31.AutoSize = true;
             label31.Location = new System.Drawing.Point(6, 18);
             label31.Name = "label31";
-            label31.Size = new System.Drawing.Size(110, LL_ELE_CAR_MAX);
+            label31.Size = new System.Drawing.Size(110, 12);
             label31.TabIndex = 123;
             label31.Text = "Address device type";
             // 
@@ -405,7 +405,7 @@ namespace ELSGW_Emulator
             label32.AutoSize = true;
             label32.Location = new System.Drawing.Point(6, 23);
             label32.Name = "label32";
-            label32.Size = new System.Drawing.Size(15, LL_ELE_CAR_MAX);
+            label32.Size = new System.Drawing.Size(15, 12);
             label32.TabIndex = 122;
             label32.Text = "IP";
             // 
@@ -545,7 +545,7 @@ namespace ELSGW_Emulator
             label58.AutoSize = true;
             label58.Location = new System.Drawing.Point(11, 45);
             label58.Name = "label58";
-            label58.Size = new System.Drawing.Size(65, LL_ELE_CAR_MAX);
+            label58.Size = new System.Drawing.Size(65, 12);
             label58.TabIndex = 24;
             label58.Text = "Door status";
             //
@@ -553,7 +553,7 @@ namespace ELSGW_Emulator
             // 
             cmbSmphnInfoDoorState_F_B1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             cmbSmphnInfoDoorState_F_B1.FormattingEnabled = true;
-            cmbSmphnInfoDoorState_F_B1.Location = new System.Drawing.Point(LL_ELE_CAR_MAX, 62);
+            cmbSmphnInfoDoorState_F_B1.Location = new System.Drawing.Point(12, 62);
             cmbSmphnInfoDoorState_F_B1.Name = "cmbSmphnInfoDoorState_F_B1";
             cmbSmphnInfoDoorState_F_B1.Size = new System.Drawing.Size(150, 20);
             cmbSmphnInfoDoorState_F_B1.TabIndex = 23;
@@ -561,7 +561,7 @@ namespace ELSGW_Emulator
             // chkDnArriveF_B1
             // 
             chkDnArriveF_B1.AutoSize = true;
-            chkDnArriveF_B1.Location = new System.Drawing.Point(100, LL_ELE_CAR_MAX);
+            chkDnArriveF_B1.Location = new System.Drawing.Point(100, 12);
             chkDnArriveF_B1.Name = "chkDnArriveF_B1";
             chkDnArriveF_B1.Size = new System.Drawing.Size(73, 16);
             chkDnArriveF_B1.TabIndex = 22;
@@ -571,7 +571,7 @@ namespace ELSGW_Emulator
             // chkUpArriveF_B1
             // 
             chkUpArriveF_B1.AutoSize = true;
-            chkUpArriveF_B1.Location = new System.Drawing.Point(13, LL_ELE_CAR_MAX);
+            chkUpArriveF_B1.Location = new System.Drawing.Point(13, 12);
             chkUpArriveF_B1.Name = "chkUpArriveF_B1";
             chkUpArriveF_B1.Size = new System.Drawing.Size(72, 16);
             chkUpArriveF_B1.TabIndex = 21;
@@ -597,7 +597,7 @@ namespace ELSGW_Emulator
             label59.AutoSize = true;
             label59.Location = new System.Drawing.Point(11, 45);
             label59.Name = "label59";
-            label59.Size = new System.Drawing.Size(65, LL_ELE_CAR_MAX);
+            label59.Size = new System.Drawing.Size(65, 12);
             label59.TabIndex = 24;
             label59.Text = "Door status";
             //
@@ -605,7 +605,7 @@ namespace ELSGW_Emulator
             // 
             cmbSmphnInfoDoorState_R_B1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             cmbSmphnInfoDoorState_R_B1.FormattingEnabled = true;
-            cmbSmphnInfoDoorState_R_B1.Location = new System.Drawing.Point(LL_ELE_CAR_MAX, 62);
+            cmbSmphnInfoDoorState_R_B1.Location = new System.Drawing.Point(12, 62);
             cmbSmphnInfoDoorState_R_B1.Name = "cmbSmphnInfoDoorState_R_B1";
             cmbSmphnInfoDoorState_R_B1.Size = new System.Drawing.Size(150, 20);
             cmbSmphnInfoDoorState_R_B1.TabIndex = 23;
@@ -613,7 +613,7 @@ namespace ELSGW_Emulator
             // chkDnArriveR_B1
             // 
             chkDnArriveR_B1.AutoSize = true;
-            chkDnArriveR_B1.Location = new System.Drawing.Point(100, LL_ELE_CAR_MAX);
+            chkDnArriveR_B1.Location = new System.Drawing.Point(100, 12);
             chkDnArriveR_B1.Name = "chkDnArriveR_B1";
             chkDnArriveR_B1.Size = new System.Drawing.Size(73, 16);
             chkDnArriveR_B1.TabIndex = 22;
@@ -623,7 +623,7 @@ namespace ELSGW_Emulator
             // chkUpArriveR_B1
             // 
             chkUpArriveR_B1.AutoSize = true;
-            chkUpArriveR_B1.Location = new System.Drawing.Point(13, LL_ELE_CAR_MAX);
+            chkUpArriveR_B1.Location = new System.Drawing.Point(13, 12);
             chkUpArriveR_B1.Name = "chkUpArriveR_B1";
             chkUpArriveR_B1.Size = new System.Drawing.Size(72, 16);
             chkUpArriveR_B1.TabIndex = 21;
@@ -676,7 +676,7 @@ namespace ELSGW_Emulator
             label57.AutoSize = true;
             label57.Location = new System.Drawing.Point(6, 72);
             label57.Name = "label57";
-            label57.Size = new System.Drawing.Size(113, LL_ELE_CAR_MAX);
+            label57.Size = new System.Drawing.Size(113, 12);
             label57.TabIndex = 29;
             label57.Text = "Car position(Display)";
             //
@@ -685,7 +685,7 @@ namespace ELSGW_Emulator
             label56.AutoSize = true;
             label56.Location = new System.Drawing.Point(6, 43);
             label56.Name = "label56";
-            label56.Size = new System.Drawing.Size(106, LL_ELE_CAR_MAX);
+            label56.Size = new System.Drawing.Size(106, 12);
             label56.TabIndex = 27;
             label56.Text = "Car position(Arrive)";
             //
@@ -703,7 +703,7 @@ namespace ELSGW_Emulator
             label55.AutoSize = true;
             label55.Location = new System.Drawing.Point(6, 13);
             label55.Name = "label55";
-            label55.Size = new System.Drawing.Size(108, LL_ELE_CAR_MAX);
+            label55.Size = new System.Drawing.Size(108, 12);
             label55.TabIndex = 25;
             label55.Text = "Elevator car number";
             //
@@ -791,7 +791,7 @@ namespace ELSGW_Emulator
             label69.AutoSize = true;
             label69.Location = new System.Drawing.Point(11, 45);
             label69.Name = "label69";
-            label69.Size = new System.Drawing.Size(65, LL_ELE_CAR_MAX);
+            label69.Size = new System.Drawing.Size(65, 12);
             label69.TabIndex = 24;
             label69.Text = "Door status";
             //
@@ -799,7 +799,7 @@ namespace ELSGW_Emulator
             // 
             cmbSmphnInfoDoorState_F_B2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             cmbSmphnInfoDoorState_F_B2.FormattingEnabled = true;
-            cmbSmphnInfoDoorState_F_B2.Location = new System.Drawing.Point(LL_ELE_CAR_MAX, 62);
+            cmbSmphnInfoDoorState_F_B2.Location = new System.Drawing.Point(12, 62);
             cmbSmphnInfoDoorState_F_B2.Name = "cmbSmphnInfoDoorState_F_B2";
             cmbSmphnInfoDoorState_F_B2.Size = new System.Drawing.Size(150, 20);
             cmbSmphnInfoDoorState_F_B2.TabIndex = 23;
@@ -807,7 +807,7 @@ namespace ELSGW_Emulator
             // chkDnArriveF_B2
             // 
             chkDnArriveF_B2.AutoSize = true;
-            chkDnArriveF_B2.Location = new System.Drawing.Point(100, LL_ELE_CAR_MAX);
+            chkDnArriveF_B2.Location = new System.Drawing.Point(100, 12);
             chkDnArriveF_B2.Name = "chkDnArriveF_B2";
             chkDnArriveF_B2.Size = new System.Drawing.Size(73, 16);
             chkDnArriveF_B2.TabIndex = 22;
@@ -817,7 +817,7 @@ namespace ELSGW_Emulator
             // chkUpArriveF_B2
             // 
             chkUpArriveF_B2.AutoSize = true;
-            chkUpArriveF_B2.Location = new System.Drawing.Point(13, LL_ELE_CAR_MAX);
+            chkUpArriveF_B2.Location = new System.Drawing.Point(13, 12);
             chkUpArriveF_B2.Name = "chkUpArriveF_B2";
             chkUpArriveF_B2.Size = new System.Drawing.Size(72, 16);
             chkUpArriveF_B2.TabIndex = 21;
@@ -843,7 +843,7 @@ namespace ELSGW_Emulator
             label70.AutoSize = true;
             label70.Location = new System.Drawing.Point(11, 45);
             label70.Name = "label70";
-            label70.Size = new System.Drawing.Size(65, LL_ELE_CAR_MAX);
+            label70.Size = new System.Drawing.Size(65, 12);
             label70.TabIndex = 24;
             label70.Text = "Door status";
             //
@@ -851,7 +851,7 @@ namespace ELSGW_Emulator
             // 
             cmbSmphnInfoDoorState_R_B2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             cmbSmphnInfoDoorState_R_B2.FormattingEnabled = true;
-            cmbSmphnInfoDoorState_R_B2.Location = new System.Drawing.Point(LL_ELE_CAR_MAX, 62);
+            cmbSmphnInfoDoorState_R_B2.Location = new System.Drawing.Point(12, 62);
             cmbSmphnInfoDoorState_R_B2.Name = "cmbSmphnInfoDoorState_R_B2";
             cmbSmphnInfoDoorState_R_B2.Size = new System.Drawing.Size(150, 20);
             cmbSmphnInfoDoorState_R_B2.TabIndex = 23;
@@ -859,7 +859,7 @@ namespace ELSGW_Emulator
             // chkDnArriveR_B2
             // 
             chkDnArriveR_B2.AutoSize = true;
-            chkDnArriveR_B2.Location = new System.Drawing.Point(100, LL_ELE_CAR_MAX);
+            chkDnArriveR_B2.Location = new System.Drawing.Point(100, 12);
             chkDnArriveR_B2.Name = "chkDnArriveR_B2";
             chkDnArriveR_B2.Size = new System.Drawing.Size(73, 16);
             chkDnArriveR_B2.TabIndex = 22;
@@ -869,7 +869,7 @@ namespace ELSGW_Emulator
             // chkUpArriveR_B2
             // 
             chkUpArriveR_B2.AutoSize = true;
-            chkUpArriveR_B2.Location = new System.Drawing.Point(13, LL_ELE_CAR_MAX);
+            chkUpArriveR_B2.Location = new System.Drawing.Point(13, 12);
             chkUpArriveR_B2.Name = "chkUpArriveR_B2";
             chkUpArriveR_B2.Size = new System.Drawing.Size(72, 16);
             chkUpArriveR_B2.TabIndex = 21;
@@ -911,7 +911,7 @@ namespace ELSGW_Emulator
             label60.AutoSize = true;
             label60.Location = new System.Drawing.Point(6, 72);
             label60.Name = "label60";
-            label60.Size = new System.Drawing.Size(113, LL_ELE_CAR_MAX);
+            label60.Size = new System.Drawing.Size(113, 12);
             label60.TabIndex = 39;
             label60.Text = "Car position(Display)";
             //
@@ -920,7 +920,7 @@ namespace ELSGW_Emulator
             label61.AutoSize = true;
             label61.Location = new System.Drawing.Point(6, 43);
             label61.Name = "label61";
-            label61.Size = new System.Drawing.Size(106, LL_ELE_CAR_MAX);
+            label61.Size = new System.Drawing.Size(106, 12);
             label61.TabIndex = 37;
             label61.Text = "Car position(Arrive)";
             //
@@ -938,7 +938,7 @@ namespace ELSGW_Emulator
             label62.AutoSize = true;
             label62.Location = new System.Drawing.Point(6, 13);
             label62.Name = "label62";
-            label62.Size = new System.Drawing.Size(108, LL_ELE_CAR_MAX);
+            label62.Size = new System.Drawing.Size(108, 12);
             label62.TabIndex = 35;
             label62.Text = "Elevator car number";
             //
@@ -1025,7 +1025,7 @@ namespace ELSGW_Emulator
             label71.AutoSize = true;
             label71.Location = new System.Drawing.Point(11, 45);
             label71.Name = "label71";
-            label71.Size = new System.Drawing.Size(65, LL_ELE_CAR_MAX);
+            label71.Size = new System.Drawing.Size(65, 12);
             label71.TabIndex = 24;
             label71.Text = "Door status";
             //
@@ -1033,7 +1033,7 @@ namespace ELSGW_Emulator
             // 
             cmbSmphnInfoDoorState_F_B3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             cmbSmphnInfoDoorState_F_B3.FormattingEnabled = true;
-            cmbSmphnInfoDoorState_F_B3.Location = new System.Drawing.Point(LL_ELE_CAR_MAX, 62);
+            cmbSmphnInfoDoorState_F_B3.Location = new System.Drawing.Point(12, 62);
             cmbSmphnInfoDoorState_F_B3.Name = "cmbSmphnInfoDoorState_F_B3";
             cmbSmphnInfoDoorState_F_B3.Size = new System.Drawing.Size(150, 20);
             cmbSmphnInfoDoorState_F_B3.TabIndex = 23;
@@ -1041,7 +1041,7 @@ namespace ELSGW_Emulator
             // chkDnArriveF_B3
             // 
             chkDnArriveF_B3.AutoSize = true;
-            chkDnArriveF_B3.Location = new System.Drawing.Point(100, LL_ELE_CAR_MAX);
+            chkDnArriveF_B3.Location = new System.Drawing.Point(100, 12);
             chkDnArriveF_B3.Name = "chkDnArriveF_B3";
             chkDnArriveF_B3.Size = new System.Drawing.Size(73, 16);
             chkDnArriveF_B3.TabIndex = 22;
@@ -1051,7 +1051,7 @@ namespace ELSGW_Emulator
             // chkUpArriveF_B3
             // 
             chkUpArriveF_B3.AutoSize = true;
-            chkUpArriveF_B3.Location = new System.Drawing.Point(13, LL_ELE_CAR_MAX);
+            chkUpArriveF_B3.Location = new System.Drawing.Point(13, 12);
             chkUpArriveF_B3.Name = "chkUpArriveF_B3";
             chkUpArriveF_B3.Size = new System.Drawing.Size(72, 16);
             chkUpArriveF_B3.TabIndex = 21;
@@ -1077,7 +1077,7 @@ namespace ELSGW_Emulator
             label72.AutoSize = true;
             label72.Location = new System.Drawing.Point(11, 45);
             label72.Name = "label72";
-            label72.Size = new System.Drawing.Size(65, LL_ELE_CAR_MAX);
+            label72.Size = new System.Drawing.Size(65, 12);
             label72.TabIndex = 24;
             label72.Text = "Door status";
             //
@@ -1085,7 +1085,7 @@ namespace ELSGW_Emulator
             // 
             cmbSmphnInfoDoorState_R_B3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             cmbSmphnInfoDoorState_R_B3.FormattingEnabled = true;
-            cmbSmphnInfoDoorState_R_B3.Location = new System.Drawing.Point(LL_ELE_CAR_MAX, 62);
+            cmbSmphnInfoDoorState_R_B3.Location = new System.Drawing.Point(12, 62);
             cmbSmphnInfoDoorState_R_B3.Name = "cmbSmphnInfoDoorState_R_B3";
             cmbSmphnInfoDoorState_R_B3.Size = new System.Drawing.Size(150, 20);
             cmbSmphnInfoDoorState_R_B3.TabIndex = 23;
@@ -1093,7 +1093,7 @@ namespace ELSGW_Emulator
             // chkDnArriveR_B3
             // 
             chkDnArriveR_B3.AutoSize = true;
-            chkDnArriveR_B3.Location = new System.Drawing.Point(100, LL_ELE_CAR_MAX);
+            chkDnArriveR_B3.Location = new System.Drawing.Point(100, 12);
             chkDnArriveR_B3.Name = "chkDnArriveR_B3";
             chkDnArriveR_B3.Size = new System.Drawing.Size(73, 16);
             chkDnArriveR_B3.TabIndex = 22;
@@ -1103,7 +1103,7 @@ namespace ELSGW_Emulator
             // chkUpArriveR_B3
             // 
             chkUpArriveR_B3.AutoSize = true;
-            chkUpArriveR_B3.Location = new System.Drawing.Point(13, LL_ELE_CAR_MAX);
+            chkUpArriveR_B3.Location = new System.Drawing.Point(13, 12);
             chkUpArriveR_B3.Name = "chkUpArriveR_B3";
             chkUpArriveR_B3.Size = new System.Drawing.Size(72, 16);
             chkUpArriveR_B3.TabIndex = 21;
@@ -1145,7 +1145,7 @@ namespace ELSGW_Emulator
             label63.AutoSize = true;
             label63.Location = new System.Drawing.Point(6, 72);
             label63.Name = "label63";
-            label63.Size = new System.Drawing.Size(113, LL_ELE_CAR_MAX);
+            label63.Size = new System.Drawing.Size(113, 12);
             label63.TabIndex = 39;
             label63.Text = "Car position(Display)";
             //
@@ -1154,7 +1154,7 @@ namespace ELSGW_Emulator
             label64.AutoSize = true;
             label64.Location = new System.Drawing.Point(6, 43);
             label64.Name = "label64";
-            label64.Size = new System.Drawing.Size(106, LL_ELE_CAR_MAX);
+            label64.Size = new System.Drawing.Size(106, 12);
             label64.TabIndex = 37;
             label64.Text = "Car position(Arrive)";
             //
@@ -1172,7 +1172,7 @@ namespace ELSGW_Emulator
             label65.AutoSize = true;
             label65.Location = new System.Drawing.Point(6, 13);
             label65.Name = "label65";
-            label65.Size = new System.Drawing.Size(108, LL_ELE_CAR_MAX);
+            label65.Size = new System.Drawing.Size(108, 12);
             label65.TabIndex = 35;
             label65.Text = "Elevator car number";
             //
@@ -1259,7 +1259,7 @@ namespace ELSGW_Emulator
             label73.AutoSize = true;
             label73.Location = new System.Drawing.Point(11, 45);
             label73.Name = "label73";
-            label73.Size = new System.Drawing.Size(65, LL_ELE_CAR_MAX);
+            label73.Size = new System.Drawing.Size(65, 12);
             label73.TabIndex = 24;
             label73.Text = "Door status";
             //
@@ -1267,7 +1267,7 @@ namespace ELSGW_Emulator
             // 
             cmbSmphnInfoDoorState_F_B4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             cmbSmphnInfoDoorState_F_B4.FormattingEnabled = true;
-            cmbSmphnInfoDoorState_F_B4.Location = new System.Drawing.Point(LL_ELE_CAR_MAX, 62);
+            cmbSmphnInfoDoorState_F_B4.Location = new System.Drawing.Point(12, 62);
             cmbSmphnInfoDoorState_F_B4.Name = "cmbSmphnInfoDoorState_F_B4";
             cmbSmphnInfoDoorState_F_B4.Size = new System.Drawing.Size(150, 20);
             cmbSmphnInfoDoorState_F_B4.TabIndex = 23;
@@ -1275,7 +1275,7 @@ namespace ELSGW_Emulator
             // chkDnArriveF_B4
             // 
             chkDnArriveF_B4.AutoSize = true;
-            chkDnArriveF_B4.Location = new System.Drawing.Point(100, LL_ELE_CAR_MAX);
+            chkDnArriveF_B4.Location = new System.Drawing.Point(100, 12);
             chkDnArriveF_B4.Name = "chkDnArriveF_B4";
             chkDnArriveF_B4.Size = new System.Drawing.Size(73, 16);
             chkDnArriveF_B4.TabIndex = 22;
@@ -1285,7 +1285,7 @@ namespace ELSGW_Emulator
             // chkUpArriveF_B4
             // 
             chkUpArriveF_B4.AutoSize = true;
-            chkUpArriveF_B4.Location = new System.Drawing.Point(13, LL_ELE_CAR_MAX);
+            chkUpArriveF_B4.Location = new System.Drawing.Point(13, 12);
             chkUpArriveF_B4.Name = "chkUpArriveF_B4";
             chkUpArriveF_B4.Size = new System.Drawing.Size(72, 16);
             chkUpArriveF_B4.TabIndex = 21;
@@ -1311,7 +1311,7 @@ namespace ELSGW_Emulator
             label74.AutoSize = true;
             label74.Location = new System.Drawing.Point(11, 45);
             label74.Name = "label74";
-            label74.Size = new System.Drawing.Size(65, LL_ELE_CAR_MAX);
+            label74.Size = new System.Drawing.Size(65, 12);
             label74.TabIndex = 24;
             label74.Text = "Door status";
             //
@@ -1319,7 +1319,7 @@ namespace ELSGW_Emulator
             // 
             cmbSmphnInfoDoorState_R_B4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             cmbSmphnInfoDoorState_R_B4.FormattingEnabled = true;
-            cmbSmphnInfoDoorState_R_B4.Location = new System.Drawing.Point(LL_ELE_CAR_MAX, 62);
+            cmbSmphnInfoDoorState_R_B4.Location = new System.Drawing.Point(12, 62);
             cmbSmphnInfoDoorState_R_B4.Name = "cmbSmphnInfoDoorState_R_B4";
             cmbSmphnInfoDoorState_R_B4.Size = new System.Drawing.Size(150, 20);
             cmbSmphnInfoDoorState_R_B4.TabIndex = 23;
@@ -1327,7 +1327,7 @@ namespace ELSGW_Emulator
             // chkDnArriveR_B4
             // 
             chkDnArriveR_B4.AutoSize = true;
-            chkDnArriveR_B4.Location = new System.Drawing.Point(100, LL_ELE_CAR_MAX);
+            chkDnArriveR_B4.Location = new System.Drawing.Point(100, 12);
             chkDnArriveR_B4.Name = "chkDnArriveR_B4";
             chkDnArriveR_B4.Size = new System.Drawing.Size(73, 16);
             chkDnArriveR_B4.TabIndex = 22;
@@ -1337,7 +1337,7 @@ namespace ELSGW_Emulator
             // chkUpArriveR_B4
             // 
             chkUpArriveR_B4.AutoSize = true;
-            chkUpArriveR_B4.Location = new System.Drawing.Point(13, LL_ELE_CAR_MAX);
+            chkUpArriveR_B4.Location = new System.Drawing.Point(13, 12);
             chkUpArriveR_B4.Name = "chkUpArriveR_B4";
             chkUpArriveR_B4.Size = new System.Drawing.Size(72, 16);
             chkUpArriveR_B4.TabIndex = 21;
@@ -1379,7 +1379,7 @@ namespace ELSGW_Emulator
             label66.AutoSize = true;
             label66.Location = new System.Drawing.Point(6, 72);
             label66.Name = "label66";
-            label66.Size = new System.Drawing.Size(113, LL_ELE_CAR_MAX);
+            label66.Size = new System.Drawing.Size(113, 12);
             label66.TabIndex = 39;
             label66.Text = "Car position(Display)";
             //
@@ -1388,7 +1388,7 @@ namespace ELSGW_Emulator
             label67.AutoSize = true;
             label67.Location = new System.Drawing.Point(6, 43);
             label67.Name = "label67";
-            label67.Size = new System.Drawing.Size(106, LL_ELE_CAR_MAX);
+            label67.Size = new System.Drawing.Size(106, 12);
             label67.TabIndex = 37;
         }
     }

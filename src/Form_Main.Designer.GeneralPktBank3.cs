@@ -55,7 +55,7 @@ namespace ELSGW_Emulator
             this.label108.AutoSize = true;
             this.label108.Location = new System.Drawing.Point(7, 96);
             this.label108.Name = "label108";
-            this.label108.Size = new System.Drawing.Size(118, LL_ELE_CAR_MAX);
+            this.label108.Size = new System.Drawing.Size(118, 12);
             this.label108.TabIndex = 134;
             this.label108.Text = "Sender device number";
             //
@@ -64,7 +64,7 @@ namespace ELSGW_Emulator
             this.label109.AutoSize = true;
             this.label109.Location = new System.Drawing.Point(7, 71);
             this.label109.Name = "label109";
-            this.label109.Size = new System.Drawing.Size(103, LL_ELE_CAR_MAX);
+            this.label109.Size = new System.Drawing.Size(103, 12);
             this.label109.TabIndex = 133;
             this.label109.Text = "Sender device type";
             //
@@ -94,7 +94,7 @@ namespace ELSGW_Emulator
             this.label110.AutoSize = true;
             this.label110.Location = new System.Drawing.Point(7, 46);
             this.label110.Name = "label110";
-            this.label110.Size = new System.Drawing.Size(125, LL_ELE_CAR_MAX);
+            this.label110.Size = new System.Drawing.Size(125, 12);
             this.label110.TabIndex = 124;
             this.label110.Text = "Address device number";
             //
@@ -112,7 +112,7 @@ namespace ELSGW_Emulator
             this.label111.AutoSize = true;
             this.label111.Location = new System.Drawing.Point(7, 21);
             this.label111.Name = "label111";
-            this.label111.Size = new System.Drawing.Size(110, LL_ELE_CAR_MAX);
+            this.label111.Size = new System.Drawing.Size(110, 12);
             this.label111.TabIndex = 123;
             this.label111.Text = "Address device type";
             //
@@ -141,7 +141,7 @@ namespace ELSGW_Emulator
             this.label113.AutoSize = true;
             this.label113.Location = new System.Drawing.Point(288, 18);
             this.label113.Name = "label113";
-            this.label113.Size = new System.Drawing.Size(15, LL_ELE_CAR_MAX);
+            this.label113.Size = new System.Drawing.Size(15, 12);
             this.label113.TabIndex = 134;
             this.label113.Text = "IP";
             //
@@ -170,7 +170,7 @@ namespace ELSGW_Emulator
             this.label114.AutoSize = true;
             this.label114.Location = new System.Drawing.Point(16, 19);
             this.label114.Name = "label114";
-            this.label114.Size = new System.Drawing.Size(112, LL_ELE_CAR_MAX);
+            this.label114.Size = new System.Drawing.Size(112, 12);
             this.label114.TabIndex = 25;
             this.label114.Text = "Communication Type";
             //
@@ -190,7 +190,7 @@ namespace ELSGW_Emulator
             this.label85.AutoSize = true;
             this.label85.Location = new System.Drawing.Point(567, 18);
             this.label85.Name = "label85";
-            this.label85.Size = new System.Drawing.Size(7, LL_ELE_CAR_MAX);
+            this.label85.Size = new System.Drawing.Size(7, 12);
             this.label85.TabIndex = 145;
             this.label85.Text = ".";
             //
@@ -199,7 +199,7 @@ namespace ELSGW_Emulator
             this.label86.AutoSize = true;
             this.label86.Location = new System.Drawing.Point(522, 18);
             this.label86.Name = "label86";
-            this.label86.Size = new System.Drawing.Size(7, LL_ELE_CAR_MAX);
+            this.label86.Size = new System.Drawing.Size(7, 12);
             this.label86.TabIndex = 144;
             this.label86.Text = ".";
             //
@@ -208,7 +208,7 @@ namespace ELSGW_Emulator
             this.label87.AutoSize = true;
             this.label87.Location = new System.Drawing.Point(477, 18);
             this.label87.Name = "label87";
-            this.label87.Size = new System.Drawing.Size(7, LL_ELE_CAR_MAX);
+            this.label87.Size = new System.Drawing.Size(7, 12);
             this.label87.TabIndex = 143;
             this.label87.Text = ".";
             //
@@ -253,7 +253,7 @@ namespace ELSGW_Emulator
             this.label115.AutoSize = true;
             this.label115.Location = new System.Drawing.Point(624, 46);
             this.label115.Name = "label115";
-            this.label115.Size = new System.Drawing.Size(78, LL_ELE_CAR_MAX);
+            this.label115.Size = new System.Drawing.Size(78, 12);
             this.label115.TabIndex = 147;
             this.label115.Text = "Interval(msec)";
             //
@@ -379,7 +379,7 @@ namespace ELSGW_Emulator
             this.label119.AutoSize = true;
             this.label119.Location = new System.Drawing.Point(272, 14);
             this.label119.Name = "label119";
-            this.label119.Size = new System.Drawing.Size(17, LL_ELE_CAR_MAX);
+            this.label119.Size = new System.Drawing.Size(17, 12);
             this.label119.TabIndex = 25;
             this.label119.Text = "+8";
             //
@@ -564,7 +564,7 @@ namespace ELSGW_Emulator
             this.label120.AutoSize = true;
             this.label120.Location = new System.Drawing.Point(240, 14);
             this.label120.Name = "label120";
-            this.label120.Size = new System.Drawing.Size(17, LL_ELE_CAR_MAX);
+            this.label120.Size = new System.Drawing.Size(17, 12);
             this.label120.TabIndex = 8;
             this.label120.Text = "+7";
             //
@@ -573,7 +573,7 @@ namespace ELSGW_Emulator
             this.label121.AutoSize = true;
             this.label121.Location = new System.Drawing.Point(207, 14);
             this.label121.Name = "label121";
-            this.label121.Size = new System.Drawing.Size(17, LL_ELE_CAR_MAX);
+            this.label121.Size = new System.Drawing.Size(17, 12);
             this.label121.TabIndex = 7;
             this.label121.Text = "+6";
             //
@@ -582,7 +582,7 @@ namespace ELSGW_Emulator
             this.label122.AutoSize = true;
             this.label122.Location = new System.Drawing.Point(174, 14);
             this.label122.Name = "label122";
-            this.label122.Size = new System.Drawing.Size(17, LL_ELE_CAR_MAX);
+            this.label122.Size = new System.Drawing.Size(17, 12);
             this.label122.TabIndex = 6;
             this.label122.Text = "+5";
             //
@@ -591,7 +591,7 @@ namespace ELSGW_Emulator
             this.label123.AutoSize = true;
             this.label123.Location = new System.Drawing.Point(143, 15);
             this.label123.Name = "label123";
-            this.label123.Size = new System.Drawing.Size(17, LL_ELE_CAR_MAX);
+            this.label123.Size = new System.Drawing.Size(17, 12);
             this.label123.TabIndex = 5;
             this.label123.Text = "+4";
             //
@@ -600,7 +600,7 @@ namespace ELSGW_Emulator
             this.label124.AutoSize = true;
             this.label124.Location = new System.Drawing.Point(109, 14);
             this.label124.Name = "label124";
-            this.label124.Size = new System.Drawing.Size(17, LL_ELE_CAR_MAX);
+            this.label124.Size = new System.Drawing.Size(17, 12);
             this.label124.TabIndex = 4;
             this.label124.Text = "+3";
             //
@@ -609,7 +609,7 @@ namespace ELSGW_Emulator
             this.label125.AutoSize = true;
             this.label125.Location = new System.Drawing.Point(80, 14);
             this.label125.Name = "label125";
-            this.label125.Size = new System.Drawing.Size(17, LL_ELE_CAR_MAX);
+            this.label125.Size = new System.Drawing.Size(17, 12);
             this.label125.TabIndex = 3;
             this.label125.Text = "+2";
             //
@@ -618,7 +618,7 @@ namespace ELSGW_Emulator
             this.label126.AutoSize = true;
             this.label126.Location = new System.Drawing.Point(50, 14);
             this.label126.Name = "label126";
-            this.label126.Size = new System.Drawing.Size(17, LL_ELE_CAR_MAX);
+            this.label126.Size = new System.Drawing.Size(17, 12);
             this.label126.TabIndex = 2;
             this.label126.Text = "+1";
             //
@@ -627,7 +627,7 @@ namespace ELSGW_Emulator
             this.label127.AutoSize = true;
             this.label127.Location = new System.Drawing.Point(17, 14);
             this.label127.Name = "label127";
-            this.label127.Size = new System.Drawing.Size(17, LL_ELE_CAR_MAX);
+            this.label127.Size = new System.Drawing.Size(17, 12);
             this.label127.TabIndex = 1;
             this.label127.Text = "+0";
             //
@@ -688,7 +688,7 @@ namespace ELSGW_Emulator
             this.label128.AutoSize = true;
             this.label128.Location = new System.Drawing.Point(7, 96);
             this.label128.Name = "label128";
-            this.label128.Size = new System.Drawing.Size(118, LL_ELE_CAR_MAX);
+            this.label128.Size = new System.Drawing.Size(118, 12);
             this.label128.TabIndex = 134;
             this.label128.Text = "Sender device number";
             //
@@ -697,7 +697,7 @@ namespace ELSGW_Emulator
             this.label129.AutoSize = true;
             this.label129.Location = new System.Drawing.Point(7, 71);
             this.label129.Name = "label129";
-            this.label129.Size = new System.Drawing.Size(103, LL_ELE_CAR_MAX);
+            this.label129.Size = new System.Drawing.Size(103, 12);
             this.label129.TabIndex = 133;
             this.label129.Text = "Sender device type";
             //
@@ -727,7 +727,7 @@ namespace ELSGW_Emulator
             this.label130.AutoSize = true;
             this.label130.Location = new System.Drawing.Point(7, 46);
             this.label130.Name = "label130";
-            this.label130.Size = new System.Drawing.Size(125, LL_ELE_CAR_MAX);
+            this.label130.Size = new System.Drawing.Size(125, 12);
             this.label130.TabIndex = 124;
             this.label130.Text = "Address device number";
             //
@@ -745,7 +745,7 @@ namespace ELSGW_Emulator
             this.label131.AutoSize = true;
             this.label131.Location = new System.Drawing.Point(7, 21);
             this.label131.Name = "label131";
-            this.label131.Size = new System.Drawing.Size(110, LL_ELE_CAR_MAX);
+            this.label131.Size = new System.Drawing.Size(110, 12);
             this.label131.TabIndex = 123;
             this.label131.Text = "Address device type";
             //
@@ -774,7 +774,7 @@ namespace ELSGW_Emulator
             this.label133.AutoSize = true;
             this.label133.Location = new System.Drawing.Point(288, 18);
             this.label133.Name = "label133";
-            this.label133.Size = new System.Drawing.Size(15, LL_ELE_CAR_MAX);
+            this.label133.Size = new System.Drawing.Size(15, 12);
             this.label133.TabIndex = 134;
             this.label133.Text = "IP";
             //
@@ -803,7 +803,7 @@ namespace ELSGW_Emulator
             this.label134.AutoSize = true;
             this.label134.Location = new System.Drawing.Point(16, 19);
             this.label134.Name = "label134";
-            this.label134.Size = new System.Drawing.Size(112, LL_ELE_CAR_MAX);
+            this.label134.Size = new System.Drawing.Size(112, 12);
             this.label134.TabIndex = 25;
             this.label134.Text = "Communication Type";
             //
@@ -823,7 +823,7 @@ namespace ELSGW_Emulator
             this.label116.AutoSize = true;
             this.label116.Location = new System.Drawing.Point(567, 18);
             this.label116.Name = "label116";
-            this.label116.Size = new System.Drawing.Size(7, LL_ELE_CAR_MAX);
+            this.label116.Size = new System.Drawing.Size(7, 12);
             this.label116.TabIndex = 145;
             this.label116.Text = ".";
             //
@@ -832,7 +832,7 @@ namespace ELSGW_Emulator
             this.label117.AutoSize = true;
             this.label117.Location = new System.Drawing.Point(522, 18);
             this.label117.Name = "label117";
-            this.label117.Size = new System.Drawing.Size(7, LL_ELE_CAR_MAX);
+            this.label117.Size = new System.Drawing.Size(7, 12);
             this.label117.TabIndex = 144;
             this.label117.Text = ".";
             //
@@ -841,7 +841,7 @@ namespace ELSGW_Emulator
             this.label118.AutoSize = true;
             this.label118.Location = new System.Drawing.Point(477, 18);
             this.label118.Name = "label118";
-            this.label118.Size = new System.Drawing.Size(7, LL_ELE_CAR_MAX);
+            this.label118.Size = new System.Drawing.Size(7, 12);
             this.label118.TabIndex = 143;
             this.label118.Text = ".";
             //
@@ -886,7 +886,7 @@ namespace ELSGW_Emulator
             this.label135.AutoSize = true;
             this.label135.Location = new System.Drawing.Point(624, 46);
             this.label135.Name = "label135";
-            this.label135.Size = new System.Drawing.Size(78, LL_ELE_CAR_MAX);
+            this.label135.Size = new System.Drawing.Size(78, 12);
             this.label135.TabIndex = 147;
             this.label135.Text = "Interval(msec)";
             //
@@ -1012,7 +1012,7 @@ namespace ELSGW_Emulator
             this.label139.AutoSize = true;
             this.label139.Location = new System.Drawing.Point(272, 14);
             this.label139.Name = "label139";
-            this.label139.Size = new System.Drawing.Size(17, LL_ELE_CAR_MAX);
+            this.label139.Size = new System.Drawing.Size(17, 12);
             this.label139.TabIndex = 25;
             this.label139.Text = "+8";
             //
@@ -1197,7 +1197,7 @@ namespace ELSGW_Emulator
             this.label140.AutoSize = true;
             this.label140.Location = new System.Drawing.Point(240, 14);
             this.label140.Name = "label140";
-            this.label140.Size = new System.Drawing.Size(17, LL_ELE_CAR_MAX);
+            this.label140.Size = new System.Drawing.Size(17, 12);
             this.label140.TabIndex = 8;
             this.label140.Text = "+7";
             //
@@ -1206,7 +1206,7 @@ namespace ELSGW_Emulator
             this.label141.AutoSize = true;
             this.label141.Location = new System.Drawing.Point(207, 14);
             this.label141.Name = "label141";
-            this.label141.Size = new System.Drawing.Size(17, LL_ELE_CAR_MAX);
+            this.label141.Size = new System.Drawing.Size(17, 12);
             this.label141.TabIndex = 7;
             this.label141.Text = "+6";
             //
@@ -1215,7 +1215,7 @@ namespace ELSGW_Emulator
             this.label142.AutoSize = true;
             this.label142.Location = new System.Drawing.Point(174, 14);
             this.label142.Name = "label142";
-            this.label142.Size = new System.Drawing.Size(17, LL_ELE_CAR_MAX);
+            this.label142.Size = new System.Drawing.Size(17, 12);
             this.label142.TabIndex = 6;
             this.label142.Text = "+5";
             //
@@ -1224,7 +1224,7 @@ namespace ELSGW_Emulator
             this.label143.AutoSize = true;
             this.label143.Location = new System.Drawing.Point(143, 15);
             this.label143.Name = "label143";
-            this.label143.Size = new System.Drawing.Size(17, LL_ELE_CAR_MAX);
+            this.label143.Size = new System.Drawing.Size(17, 12);
             this.label143.TabIndex = 5;
             this.label143.Text = "+4";
             //
@@ -1233,7 +1233,7 @@ namespace ELSGW_Emulator
             this.label144.AutoSize = true;
             this.label144.Location = new System.Drawing.Point(109, 14);
             this.label144.Name = "label144";
-            this.label144.Size = new System.Drawing.Size(17, LL_ELE_CAR_MAX);
+            this.label144.Size = new System.Drawing.Size(17, 12);
             this.label144.TabIndex = 4;
             this.label144.Text = "+3";
             //
@@ -1242,7 +1242,7 @@ namespace ELSGW_Emulator
             this.label145.AutoSize = true;
             this.label145.Location = new System.Drawing.Point(80, 14);
             this.label145.Name = "label145";
-            this.label145.Size = new System.Drawing.Size(17, LL_ELE_CAR_MAX);
+            this.label145.Size = new System.Drawing.Size(17, 12);
             this.label145.TabIndex = 3;
             this.label145.Text = "+2";
         }

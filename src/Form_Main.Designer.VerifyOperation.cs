@@ -11,13 +11,10 @@ namespace ELSGW_Emulator
 {
     public partial class Form_Main : Form
     {
-        /// <summary>
-        /// Label heights and one TabIndex use LL_ELE_CAR_MAX; changing it alters this layout.
-        /// </summary>
         private void InitializeComponentVerifyOperation() 
         {
             this.label8.Name = "label8";
-            this.label8.Size = new System.Drawing.Size(103, LL_ELE_CAR_MAX);
+            this.label8.Size = new System.Drawing.Size(103, 12);
             this.label8.TabIndex = 133;
             this.label8.Text = "Sender device type";
             // 
@@ -51,7 +48,7 @@ namespace ELSGW_Emulator
             this.label12.AutoSize = true;
             this.label12.Location = new System.Drawing.Point(6, 40);
             this.label12.Name = "label12";
-            this.label12.Size = new System.Drawing.Size(125, LL_ELE_CAR_MAX);
+            this.label12.Size = new System.Drawing.Size(125, 12);
             this.label12.TabIndex = 124;
             this.label12.Text = "Address device number";
             // 
@@ -70,7 +67,7 @@ namespace ELSGW_Emulator
             this.label11.AutoSize = true;
             this.label11.Location = new System.Drawing.Point(6, 18);
             this.label11.Name = "label11";
-            this.label11.Size = new System.Drawing.Size(110, LL_ELE_CAR_MAX);
+            this.label11.Size = new System.Drawing.Size(110, 12);
             this.label11.TabIndex = 123;
             this.label11.Text = "Address device type";
             // 
@@ -79,7 +76,7 @@ namespace ELSGW_Emulator
             this.label10.AutoSize = true;
             this.label10.Location = new System.Drawing.Point(6, 23);
             this.label10.Name = "label10";
-            this.label10.Size = new System.Drawing.Size(15, LL_ELE_CAR_MAX);
+            this.label10.Size = new System.Drawing.Size(15, 12);
             this.label10.TabIndex = 122;
             this.label10.Text = "IP";
             // 
@@ -171,7 +168,7 @@ namespace ELSGW_Emulator
             0});
             this.spnSeqNumCall.Name = "spnSeqNumCall";
             this.spnSeqNumCall.Size = new System.Drawing.Size(52, 19);
-            this.spnSeqNumCall.TabIndex = LL_ELE_CAR_MAX;
+            this.spnSeqNumCall.TabIndex = 12;
             // 
             // chkDevNumCall
             // 
@@ -190,7 +187,7 @@ namespace ELSGW_Emulator
             this.label14.AutoSize = true;
             this.label14.Location = new System.Drawing.Point(7, 76);
             this.label14.Name = "label14";
-            this.label14.Size = new System.Drawing.Size(95, LL_ELE_CAR_MAX);
+            this.label14.Size = new System.Drawing.Size(95, 12);
             this.label14.TabIndex = 131;
             this.label14.Text = "Sequence number";
             // 
@@ -221,7 +218,7 @@ namespace ELSGW_Emulator
             this.label13.AutoSize = true;
             this.label13.Location = new System.Drawing.Point(7, 16);
             this.label13.Name = "label13";
-            this.label13.Size = new System.Drawing.Size(81, LL_ELE_CAR_MAX);
+            this.label13.Size = new System.Drawing.Size(81, 12);
             this.label13.TabIndex = 130;
             this.label13.Text = "Device number";
             // 
@@ -248,7 +245,7 @@ namespace ELSGW_Emulator
             this.label19.AutoSize = true;
             this.label19.Location = new System.Drawing.Point(7, 56);
             this.label19.Name = "label19";
-            this.label19.Size = new System.Drawing.Size(158, LL_ELE_CAR_MAX);
+            this.label19.Size = new System.Drawing.Size(158, 12);
             this.label19.TabIndex = 9;
             this.label19.Text = "Assigned elevator car number";
             // 
@@ -266,7 +263,7 @@ namespace ELSGW_Emulator
             this.label21.AutoSize = true;
             this.label21.Location = new System.Drawing.Point(7, 34);
             this.label21.Name = "label21";
-            this.label21.Size = new System.Drawing.Size(101, LL_ELE_CAR_MAX);
+            this.label21.Size = new System.Drawing.Size(101, 12);
             this.label21.TabIndex = 8;
             this.label21.Text = "Acceptance status";
             // 
@@ -320,7 +317,7 @@ namespace ELSGW_Emulator
             this.label17.AutoSize = true;
             this.label17.Location = new System.Drawing.Point(7, 74);
             this.label17.Name = "label17";
-            this.label17.Size = new System.Drawing.Size(95, LL_ELE_CAR_MAX);
+            this.label17.Size = new System.Drawing.Size(95, 12);
             this.label17.TabIndex = 136;
             this.label17.Text = "Sequence number";
             // 
@@ -341,7 +338,7 @@ namespace ELSGW_Emulator
             this.label15.AutoSize = true;
             this.label15.Location = new System.Drawing.Point(7, 15);
             this.label15.Name = "label15";
-            this.label15.Size = new System.Drawing.Size(81, LL_ELE_CAR_MAX);
+            this.label15.Size = new System.Drawing.Size(81, 12);
             this.label15.TabIndex = 133;
             this.label15.Text = "Device number";
             // 
@@ -379,7 +376,7 @@ namespace ELSGW_Emulator
             this.label4.AutoSize = true;
             this.label4.Location = new System.Drawing.Point(7, 54);
             this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(158, LL_ELE_CAR_MAX);
+            this.label4.Size = new System.Drawing.Size(158, 12);
             this.label4.TabIndex = 9;
             this.label4.Text = "Assigned elevator car number";
             // 
@@ -398,7 +395,7 @@ namespace ELSGW_Emulator
             this.label3.AutoSize = true;
             this.label3.Location = new System.Drawing.Point(7, 33);
             this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(101, LL_ELE_CAR_MAX);
+            this.label3.Size = new System.Drawing.Size(101, 12);
             this.label3.TabIndex = 8;
             this.label3.Text = "Acceptance status";
             // 
@@ -483,7 +480,7 @@ namespace ELSGW_Emulator
             this.label23.AutoSize = true;
             this.label23.Location = new System.Drawing.Point(6, 85);
             this.label23.Name = "label23";
-            this.label23.Size = new System.Drawing.Size(118, LL_ELE_CAR_MAX);
+            this.label23.Size = new System.Drawing.Size(118, 12);
             this.label23.TabIndex = 137;
             this.label23.Text = "Sender device number";
             // 
@@ -492,7 +489,7 @@ namespace ELSGW_Emulator
             this.label25.AutoSize = true;
             this.label25.Location = new System.Drawing.Point(6, 63);
             this.label25.Name = "label25";
-            this.label25.Size = new System.Drawing.Size(103, LL_ELE_CAR_MAX);
+            this.label25.Size = new System.Drawing.Size(103, 12);
             this.label25.TabIndex = 136;
             this.label25.Text = "Sender device type";
             // 
@@ -501,7 +498,7 @@ namespace ELSGW_Emulator
             this.label18.AutoSize = true;
             this.label18.Location = new System.Drawing.Point(6, 42);
             this.label18.Name = "label18";
-            this.label18.Size = new System.Drawing.Size(125, LL_ELE_CAR_MAX);
+            this.label18.Size = new System.Drawing.Size(125, 12);
             this.label18.TabIndex = 124;
             this.label18.Text = "Address device number";
             // 
@@ -510,7 +507,7 @@ namespace ELSGW_Emulator
             this.label24.AutoSize = true;
             this.label24.Location = new System.Drawing.Point(6, 18);
             this.label24.Name = "label24";
-            this.label24.Size = new System.Drawing.Size(110, LL_ELE_CAR_MAX);
+            this.label24.Size = new System.Drawing.Size(110, 12);
             this.label24.TabIndex = 123;
             this.label24.Text = "Address device type";
             // 
@@ -563,7 +560,7 @@ namespace ELSGW_Emulator
             this.label20.AutoSize = true;
             this.label20.Location = new System.Drawing.Point(6, 23);
             this.label20.Name = "label20";
-            this.label20.Size = new System.Drawing.Size(15, LL_ELE_CAR_MAX);
+            this.label20.Size = new System.Drawing.Size(15, 12);
             this.label20.TabIndex = 122;
             this.label20.Text = "IP";
             // 
@@ -1328,7 +1325,7 @@ namespace ELSGW_Emulator
             this.label42.AutoSize = true;
             this.label42.Location = new System.Drawing.Point(10, 106);
             this.label42.Name = "label42";
-            this.label42.Size = new System.Drawing.Size(31, LL_ELE_CAR_MAX);
+            this.label42.Size = new System.Drawing.Size(31, 12);
             this.label42.TabIndex = 23;
             this.label42.Text = "Deck";
             // 
@@ -1337,7 +1334,7 @@ namespace ELSGW_Emulator
             this.label41.AutoSize = true;
             this.label41.Location = new System.Drawing.Point(10, 76);
             this.label41.Name = "label41";
-            this.label41.Size = new System.Drawing.Size(50, LL_ELE_CAR_MAX);
+            this.label41.Size = new System.Drawing.Size(50, 12);
             this.label41.TabIndex = 22;
             this.label41.Text = "Attribute";
             // 
@@ -1346,7 +1343,7 @@ namespace ELSGW_Emulator
             this.label40.AutoSize = true;
             this.label40.Location = new System.Drawing.Point(10, 46);
             this.label40.Name = "label40";
-            this.label40.Size = new System.Drawing.Size(108, LL_ELE_CAR_MAX);
+            this.label40.Size = new System.Drawing.Size(108, 12);
             this.label40.TabIndex = 21;
             this.label40.Text = "Elevator car number";
             // 
@@ -1355,7 +1352,7 @@ namespace ELSGW_Emulator
             this.label38.AutoSize = true;
             this.label38.Location = new System.Drawing.Point(10, 16);
             this.label38.Name = "label38";
-            this.label38.Size = new System.Drawing.Size(51, LL_ELE_CAR_MAX);
+            this.label38.Size = new System.Drawing.Size(51, 12);
             this.label38.TabIndex = 20;
             this.label38.Text = "Direction";
             // 
@@ -1450,7 +1447,7 @@ namespace ELSGW_Emulator
             this.label43.AutoSize = true;
             this.label43.Location = new System.Drawing.Point(10, 106);
             this.label43.Name = "label43";
-            this.label43.Size = new System.Drawing.Size(31, LL_ELE_CAR_MAX);
+            this.label43.Size = new System.Drawing.Size(31, 12);
             this.label43.TabIndex = 25;
             this.label43.Text = "Deck";
             // 
@@ -1459,7 +1456,7 @@ namespace ELSGW_Emulator
             this.label44.AutoSize = true;
             this.label44.Location = new System.Drawing.Point(10, 76);
             this.label44.Name = "label44";
-            this.label44.Size = new System.Drawing.Size(50, LL_ELE_CAR_MAX);
+            this.label44.Size = new System.Drawing.Size(50, 12);
             this.label44.TabIndex = 24;
             this.label44.Text = "Attribute";
             // 
@@ -1468,7 +1465,7 @@ namespace ELSGW_Emulator
             this.label45.AutoSize = true;
             this.label45.Location = new System.Drawing.Point(10, 46);
             this.label45.Name = "label45";
-            this.label45.Size = new System.Drawing.Size(108, LL_ELE_CAR_MAX);
+            this.label45.Size = new System.Drawing.Size(108, 12);
             this.label45.TabIndex = 23;
             this.label45.Text = "Elevator car number";
             // 
@@ -1477,7 +1474,7 @@ namespace ELSGW_Emulator
             this.label46.AutoSize = true;
             this.label46.Location = new System.Drawing.Point(10, 16);
             this.label46.Name = "label46";
-            this.label46.Size = new System.Drawing.Size(51, LL_ELE_CAR_MAX);
+            this.label46.Size = new System.Drawing.Size(51, 12);
             this.label46.TabIndex = 22;
             this.label46.Text = "Direction";
             // 

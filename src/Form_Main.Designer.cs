@@ -742,7 +742,7 @@ namespace ELSGW_Emulator
             this.label76.AutoSize = true;
             this.label76.Location = new System.Drawing.Point(7, 116);
             this.label76.Name = "label76";
-            this.label76.Size = new System.Drawing.Size(139, LL_ELE_CAR_MAX);
+            this.label76.Size = new System.Drawing.Size(139, 12);
             this.label76.TabIndex = 124;
             this.label76.Text = "Multicast Address(Option)";
             // 
@@ -762,7 +762,7 @@ namespace ELSGW_Emulator
             this.label9.AutoSize = true;
             this.label9.Location = new System.Drawing.Point(7, 97);
             this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(144, LL_ELE_CAR_MAX);
+            this.label9.Size = new System.Drawing.Size(144, 12);
             this.label9.TabIndex = 122;
             this.label9.Text = "Multicast Address(Display)";
             // 
@@ -792,7 +792,7 @@ namespace ELSGW_Emulator
             this.label1.AutoSize = true;
             this.label1.Location = new System.Drawing.Point(7, 78);
             this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(148, LL_ELE_CAR_MAX);
+            this.label1.Size = new System.Drawing.Size(148, 12);
             this.label1.TabIndex = 119;
             this.label1.Text = "Multicast Address(Security)";
             // 
@@ -812,7 +812,7 @@ namespace ELSGW_Emulator
             this.label27.AutoSize = true;
             this.label27.Location = new System.Drawing.Point(7, 135);
             this.label27.Name = "label27";
-            this.label27.Size = new System.Drawing.Size(103, LL_ELE_CAR_MAX);
+            this.label27.Size = new System.Drawing.Size(103, 12);
             this.label27.TabIndex = 117;
             this.label27.Text = "Broadcast Address";
             // 
@@ -832,7 +832,7 @@ namespace ELSGW_Emulator
             this.label26.AutoSize = true;
             this.label26.Location = new System.Drawing.Point(7, 59);
             this.label26.Name = "label26";
-            this.label26.Size = new System.Drawing.Size(148, LL_ELE_CAR_MAX);
+            this.label26.Size = new System.Drawing.Size(148, 12);
             this.label26.TabIndex = 116;
             this.label26.Text = "Multicast Address(Elevator)";
             // 
@@ -863,7 +863,7 @@ namespace ELSGW_Emulator
             this.label7.AutoSize = true;
             this.label7.Location = new System.Drawing.Point(7, 40);
             this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(26, LL_ELE_CAR_MAX);
+            this.label7.Size = new System.Drawing.Size(26, 12);
             this.label7.TabIndex = 2;
             this.label7.Text = "Port";
             // 
@@ -872,7 +872,7 @@ namespace ELSGW_Emulator
             this.label5.AutoSize = true;
             this.label5.Location = new System.Drawing.Point(10, 20);
             this.label5.Name = "label5";
-            this.label5.Size = new System.Drawing.Size(61, LL_ELE_CAR_MAX);
+            this.label5.Size = new System.Drawing.Size(61, 12);
             this.label5.TabIndex = 0;
             this.label5.Text = "IP Address";
             // 
@@ -905,7 +905,7 @@ namespace ELSGW_Emulator
             this.label39.AutoSize = true;
             this.label39.Location = new System.Drawing.Point(10, 27);
             this.label39.Name = "label39";
-            this.label39.Size = new System.Drawing.Size(69, LL_ELE_CAR_MAX);
+            this.label39.Size = new System.Drawing.Size(69, 12);
             this.label39.TabIndex = 97;
             this.label39.Text = "Pilot number";
             // 
@@ -1096,7 +1096,7 @@ namespace ELSGW_Emulator
             this.label22.AutoSize = true;
             this.label22.Location = new System.Drawing.Point(6, 99);
             this.label22.Name = "label22";
-            this.label22.Size = new System.Drawing.Size(118, LL_ELE_CAR_MAX);
+            this.label22.Size = new System.Drawing.Size(118, 12);
             this.label22.TabIndex = 134;
             this.label22.Text = "Sender device number";
             // 
