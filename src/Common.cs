@@ -147,7 +147,7 @@ namespace ELSGW_Emulator
             //クリックした行と列のインデックスを退避
             int rowidx = e.RowIndex;
             int colidx = e.ColumnIndex;
-            int wk = 0;
+            int v_byte = 0;
             //値が"0"なら"1"にかえて、"1"なら"0"に変える
             //ロックされた行でなければ
             //HEX列ではなければ
@@ -168,15 +168,15 @@ namespace ELSGW_Emulator
                 {
                     if (dGrid.Rows[rowidx].Cells[l].Value.ToString() == "0")
                     {
-                        wk <<= 1;
+                        v_byte <<= 1;
                     }
                     else
                     {
-                        wk = (wk << 1) + 1;
+                        v_byte = (v_byte << 1) + 1;
                     }
                 }
                 //HEX列にIntを2桁のHEXにして格納
-                dGrid.Rows[rowidx].Cells[0].Value = wk.ToString("X2");
+                dGrid.Rows[rowidx].Cells[0].Value = v_byte.ToString("X2");
             }
 
         }
@@ -191,16 +191,16 @@ namespace ELSGW_Emulator
             //入力した行と列のインデックスを退避
             int rowidx = e.RowIndex;
             int colidx = e.ColumnIndex;
-            string str_tmp;
+            string str_hex;
             if (rowidx != -1 && ub_lock[rowidx] == false && colidx == 0)
             {
                 // Each character is checked, so one bad character marks the cell pink and leaves
                 // the bit columns unchanged.
-                str_tmp = dGrid.Rows[rowidx].Cells[0].Value.ToString();
-                for (int i = 0; i < str_tmp.Length; i++)
+                str_hex = dGrid.Rows[rowidx].Cells[0].Value.ToString();
+                for (int i = 0; i < str_hex.Length; i++)
                 {
                     //16進文字以外なら
-                    if (!Z_KeyHexChk(Convert.ToChar(str_tmp.Substring(i, 1))))
+                    if (!Z_KeyHexChk(Convert.ToChar(str_hex.Substring(i, 1))))
                     {
                         //エラー箇所をピンク色で表示
                         dGrid.Rows[rowidx].Cells[0].Style.BackColor = Color.LightPink;
@@ -212,7 +212,7 @@ namespace ELSGW_Emulator
                 {
                     dGrid.Rows[rowidx].Cells[0].Style.BackColor = Color.White;
                 }
-                Z_ChangeGridHexRow(ref dGrid, str_tmp, rowidx);
+                Z_ChangeGridHexRow(ref dGrid, str_hex, rowidx);
             }
         }
         
@@ -255,8 +255,7 @@ namespace ELSGW_Emulator
             //文字列をバイト単位で行へ移動　ビット欄もHEX欄の値を指定する
             for (int i = 0; i < (str_data.Length / 2); i++)
             {
-                string wk1 = str_data.Substring(i * 2, 2);
-                Z_ChangeGridHexRow(ref dGrid, wk1, i);
+                Z_ChangeGridHexRow(ref dGrid, str_data.Substring(i * 2, 2), i);
             }
         }
         /// <summary>

@@ -29,24 +29,24 @@ namespace ELSGW_Emulator
         private void InitializeComponent()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2_3 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2_4 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2_5 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2_6 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2_7 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2_8 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2_9 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2_10 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2_11 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2_12 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2_13 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2_14 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2_15 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2_16 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2_17 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2_18 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2_19 = new System.Windows.Forms.DataGridViewCellStyle();
-            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2_20 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle11 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle12 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle13 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle14 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle15 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle16 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle17 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle18 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle19 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle20 = new System.Windows.Forms.DataGridViewCellStyle();
             this.Exit = new System.Windows.Forms.Button();
             this.groupBox_data = new System.Windows.Forms.GroupBox();
             this.dgv_data1 = new System.Windows.Forms.DataGridView();
@@ -113,24 +113,24 @@ namespace ELSGW_Emulator
             this.clmReserve2,
             this.clmReserve3,
             this.clmReserve4});
-            dataGridViewCellStyle2_3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-            dataGridViewCellStyle2_3.BackColor = System.Drawing.SystemColors.Window;
-            dataGridViewCellStyle2_3.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            dataGridViewCellStyle2_3.ForeColor = System.Drawing.SystemColors.ControlText;
-            dataGridViewCellStyle2_3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
-            dataGridViewCellStyle2_3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
-            dataGridViewCellStyle2_3.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.dgv_data1.DefaultCellStyle = dataGridViewCellStyle2_3;
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgv_data1.DefaultCellStyle = dataGridViewCellStyle3;
             this.dgv_data1.Location = new System.Drawing.Point(6, 18);
             this.dgv_data1.Name = "dgv_data1";
-            dataGridViewCellStyle2_4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-            dataGridViewCellStyle2_4.BackColor = System.Drawing.SystemColors.Control;
-            dataGridViewCellStyle2_4.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            dataGridViewCellStyle2_4.ForeColor = System.Drawing.SystemColors.WindowText;
-            dataGridViewCellStyle2_4.SelectionBackColor = System.Drawing.SystemColors.Highlight;
-            dataGridViewCellStyle2_4.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
-            dataGridViewCellStyle2_4.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.dgv_data1.RowHeadersDefaultCellStyle = dataGridViewCellStyle2_4;
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle4.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            dataGridViewCellStyle4.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle4.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle4.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle4.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgv_data1.RowHeadersDefaultCellStyle = dataGridViewCellStyle4;
             this.dgv_data1.RowHeadersVisible = false;
             this.dgv_data1.RowHeadersWidth = 40;
             this.dgv_data1.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
@@ -144,9 +144,9 @@ namespace ELSGW_Emulator
             // 
             // clmCmndNum
             // 
-            dataGridViewCellStyle2_5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            dataGridViewCellStyle2_5.BackColor = System.Drawing.Color.White;
-            this.clmCmndNum.DefaultCellStyle = dataGridViewCellStyle2_5;
+            dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle5.BackColor = System.Drawing.Color.White;
+            this.clmCmndNum.DefaultCellStyle = dataGridViewCellStyle5;
             this.clmCmndNum.Frozen = true;
             this.clmCmndNum.HeaderText = "Command number";
             this.clmCmndNum.Name = "clmCmndNum";
@@ -154,8 +154,8 @@ namespace ELSGW_Emulator
             // 
             // clmDtLength
             // 
-            dataGridViewCellStyle2_6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            this.clmDtLength.DefaultCellStyle = dataGridViewCellStyle2_6;
+            dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            this.clmDtLength.DefaultCellStyle = dataGridViewCellStyle6;
             this.clmDtLength.Frozen = true;
             this.clmDtLength.HeaderText = "Data length";
             this.clmDtLength.Name = "clmDtLength";
@@ -164,9 +164,9 @@ namespace ELSGW_Emulator
             // 
             // clmEleDataExist
             // 
-            dataGridViewCellStyle2_7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            dataGridViewCellStyle2_7.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmEleDataExist.DefaultCellStyle = dataGridViewCellStyle2_7;
+            dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle7.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.clmEleDataExist.DefaultCellStyle = dataGridViewCellStyle7;
             this.clmEleDataExist.Frozen = true;
             this.clmEleDataExist.HeaderText = "Sequence number";
             this.clmEleDataExist.Name = "clmEleDataExist";
@@ -174,9 +174,9 @@ namespace ELSGW_Emulator
             // 
             // clmReserve2
             // 
-            dataGridViewCellStyle2_8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            dataGridViewCellStyle2_8.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmReserve2.DefaultCellStyle = dataGridViewCellStyle2_8;
+            dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle8.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.clmReserve2.DefaultCellStyle = dataGridViewCellStyle8;
             this.clmReserve2.Frozen = true;
             this.clmReserve2.HeaderText = "Reserve";
             this.clmReserve2.Name = "clmReserve2";
@@ -185,9 +185,9 @@ namespace ELSGW_Emulator
             // 
             // clmReserve3
             // 
-            dataGridViewCellStyle2_9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            dataGridViewCellStyle2_9.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmReserve3.DefaultCellStyle = dataGridViewCellStyle2_9;
+            dataGridViewCellStyle9.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle9.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.clmReserve3.DefaultCellStyle = dataGridViewCellStyle9;
             this.clmReserve3.Frozen = true;
             this.clmReserve3.HeaderText = "Reserve";
             this.clmReserve3.Name = "clmReserve3";
@@ -196,9 +196,9 @@ namespace ELSGW_Emulator
             // 
             // clmReserve4
             // 
-            dataGridViewCellStyle2_10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            dataGridViewCellStyle2_10.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.clmReserve4.DefaultCellStyle = dataGridViewCellStyle2_10;
+            dataGridViewCellStyle10.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle10.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.clmReserve4.DefaultCellStyle = dataGridViewCellStyle10;
             this.clmReserve4.Frozen = true;
             this.clmReserve4.HeaderText = "Padding";
             this.clmReserve4.Name = "clmReserve4";
@@ -218,14 +218,14 @@ namespace ELSGW_Emulator
             // dgv_header
             // 
             this.dgv_header.AllowUserToAddRows = false;
-            dataGridViewCellStyle2_11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            dataGridViewCellStyle2_11.BackColor = System.Drawing.SystemColors.Control;
-            dataGridViewCellStyle2_11.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            dataGridViewCellStyle2_11.ForeColor = System.Drawing.SystemColors.WindowText;
-            dataGridViewCellStyle2_11.SelectionBackColor = System.Drawing.SystemColors.Highlight;
-            dataGridViewCellStyle2_11.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
-            dataGridViewCellStyle2_11.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
-            this.dgv_header.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2_11;
+            dataGridViewCellStyle11.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle11.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle11.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            dataGridViewCellStyle11.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle11.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle11.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle11.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dgv_header.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle11;
             this.dgv_header.ColumnHeadersHeight = 25;
             this.dgv_header.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgv_header.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
@@ -236,24 +236,24 @@ namespace ELSGW_Emulator
             this.clmSndDevType,
             this.clmSndDevNum,
             this.clmReserve1});
-            dataGridViewCellStyle2_12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-            dataGridViewCellStyle2_12.BackColor = System.Drawing.SystemColors.Window;
-            dataGridViewCellStyle2_12.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            dataGridViewCellStyle2_12.ForeColor = System.Drawing.SystemColors.ControlText;
-            dataGridViewCellStyle2_12.SelectionBackColor = System.Drawing.SystemColors.Highlight;
-            dataGridViewCellStyle2_12.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
-            dataGridViewCellStyle2_12.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.dgv_header.DefaultCellStyle = dataGridViewCellStyle2_12;
+            dataGridViewCellStyle12.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle12.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle12.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            dataGridViewCellStyle12.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle12.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle12.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle12.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgv_header.DefaultCellStyle = dataGridViewCellStyle12;
             this.dgv_header.Location = new System.Drawing.Point(6, 18);
             this.dgv_header.Name = "dgv_header";
-            dataGridViewCellStyle2_13.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
-            dataGridViewCellStyle2_13.BackColor = System.Drawing.SystemColors.Control;
-            dataGridViewCellStyle2_13.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            dataGridViewCellStyle2_13.ForeColor = System.Drawing.SystemColors.WindowText;
-            dataGridViewCellStyle2_13.SelectionBackColor = System.Drawing.SystemColors.Highlight;
-            dataGridViewCellStyle2_13.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
-            dataGridViewCellStyle2_13.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.dgv_header.RowHeadersDefaultCellStyle = dataGridViewCellStyle2_13;
+            dataGridViewCellStyle13.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle13.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle13.Font = new System.Drawing.Font("MS UI Gothic", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            dataGridViewCellStyle13.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle13.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle13.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle13.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dgv_header.RowHeadersDefaultCellStyle = dataGridViewCellStyle13;
             this.dgv_header.RowHeadersVisible = false;
             this.dgv_header.RowHeadersWidth = 40;
             this.dgv_header.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
@@ -267,9 +267,9 @@ namespace ELSGW_Emulator
             // 
             // clmID
             // 
-            dataGridViewCellStyle2_14.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            dataGridViewCellStyle2_14.BackColor = System.Drawing.Color.White;
-            this.clmID.DefaultCellStyle = dataGridViewCellStyle2_14;
+            dataGridViewCellStyle14.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            dataGridViewCellStyle14.BackColor = System.Drawing.Color.White;
+            this.clmID.DefaultCellStyle = dataGridViewCellStyle14;
             this.clmID.Frozen = true;
             this.clmID.HeaderText = "Identifier";
             this.clmID.Name = "clmID";
@@ -278,8 +278,8 @@ namespace ELSGW_Emulator
             // 
             // clmLength
             // 
-            dataGridViewCellStyle2_15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            this.clmLength.DefaultCellStyle = dataGridViewCellStyle2_15;
+            dataGridViewCellStyle15.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            this.clmLength.DefaultCellStyle = dataGridViewCellStyle15;
             this.clmLength.Frozen = true;
             this.clmLength.HeaderText = "Data length";
             this.clmLength.Name = "clmLength";
@@ -288,8 +288,8 @@ namespace ELSGW_Emulator
             // 
             // clmAdrDevType
             // 
-            dataGridViewCellStyle2_16.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            this.clmAdrDevType.DefaultCellStyle = dataGridViewCellStyle2_16;
+            dataGridViewCellStyle16.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            this.clmAdrDevType.DefaultCellStyle = dataGridViewCellStyle16;
             this.clmAdrDevType.Frozen = true;
             this.clmAdrDevType.HeaderText = "Address device type";
             this.clmAdrDevType.Name = "clmAdrDevType";
@@ -298,8 +298,8 @@ namespace ELSGW_Emulator
             // 
             // clmAdrDevNum
             // 
-            dataGridViewCellStyle2_17.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            this.clmAdrDevNum.DefaultCellStyle = dataGridViewCellStyle2_17;
+            dataGridViewCellStyle17.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            this.clmAdrDevNum.DefaultCellStyle = dataGridViewCellStyle17;
             this.clmAdrDevNum.Frozen = true;
             this.clmAdrDevNum.HeaderText = "Address device number";
             this.clmAdrDevNum.Name = "clmAdrDevNum";
@@ -308,8 +308,8 @@ namespace ELSGW_Emulator
             // 
             // clmSndDevType
             // 
-            dataGridViewCellStyle2_18.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            this.clmSndDevType.DefaultCellStyle = dataGridViewCellStyle2_18;
+            dataGridViewCellStyle18.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            this.clmSndDevType.DefaultCellStyle = dataGridViewCellStyle18;
             this.clmSndDevType.Frozen = true;
             this.clmSndDevType.HeaderText = "Sender device type";
             this.clmSndDevType.Name = "clmSndDevType";
@@ -318,8 +318,8 @@ namespace ELSGW_Emulator
             // 
             // clmSndDevNum
             // 
-            dataGridViewCellStyle2_19.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            this.clmSndDevNum.DefaultCellStyle = dataGridViewCellStyle2_19;
+            dataGridViewCellStyle19.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            this.clmSndDevNum.DefaultCellStyle = dataGridViewCellStyle19;
             this.clmSndDevNum.Frozen = true;
             this.clmSndDevNum.HeaderText = "Sender device number";
             this.clmSndDevNum.Name = "clmSndDevNum";
@@ -328,8 +328,8 @@ namespace ELSGW_Emulator
             // 
             // clmReserve1
             // 
-            dataGridViewCellStyle2_20.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            this.clmReserve1.DefaultCellStyle = dataGridViewCellStyle2_20;
+            dataGridViewCellStyle20.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
+            this.clmReserve1.DefaultCellStyle = dataGridViewCellStyle20;
             this.clmReserve1.DividerWidth = 2;
             this.clmReserve1.Frozen = true;
             this.clmReserve1.HeaderText = "Reserve";

@@ -153,14 +153,14 @@ public class InifileUtils
         GetPrivateProfileSection(category, buffer, 0x2000, filePath);
         // ASCII decoding turns non-ASCII bytes into '?'. The overload that takes an encoding name
         // is for keys that contain such characters.
-        string[] tmp = Encoding.ASCII.GetString(buffer).Trim('\0').Split((char)0);
+        string[] entries = Encoding.ASCII.GetString(buffer).Trim('\0').Split((char)0);
         List<string> result = new List<string>();
         
         // Splitting an empty section still gives one empty string, so this test returns an empty
         // list instead of throwing.
-        if(tmp[0] != "")
+        if(entries[0] != "")
         {
-            foreach (string entry in tmp)
+            foreach (string entry in entries)
             {
                 // Every entry must contain '='. Otherwise IndexOf gives -1 and Substring throws.
                 result.Add(entry.Substring(0, entry.IndexOf("=")));
@@ -178,12 +178,12 @@ public class InifileUtils
     {
         byte[] buffer = new byte[0x2000];
         GetPrivateProfileSection(category, buffer, 0x2000, filePath);
-        string[] tmp = Encoding.ASCII.GetString(buffer).Trim('\0').Split((char)0);
+        string[] entries = Encoding.ASCII.GetString(buffer).Trim('\0').Split((char)0);
         List<string> result = new List<string>();
 
-        if (tmp[0] != "")
+        if (entries[0] != "")
         {
-            foreach (string entry in tmp)
+            foreach (string entry in entries)
             {
                 // With no '=', IndexOf is -1, so the whole entry is returned as the value.
                 result.Add(entry.Substring(entry.IndexOf("=") + 1));
@@ -204,17 +204,17 @@ public class InifileUtils
         byte[] buffer = new byte[0x2000];
         GetPrivateProfileSection(category, buffer, 0x2000, filePath);
         
-        string strSectoionNames; //初期に指定された文字コードから変換された文字列を格納
+        string strSectionText; //初期に指定された文字コードから変換された文字列を格納
         // The whole 0x2000-byte buffer is converted, and the trailing NUL characters are trimmed
         // afterwards.
-        ChangeBinaryToUnicodeStr(buffer, BeforeEncod, out strSectoionNames);
-        string[] tmp = strSectoionNames.Trim('\0').Split((char)0);
+        ChangeBinaryToUnicodeStr(buffer, BeforeEncod, out strSectionText);
+        string[] entries = strSectionText.Trim('\0').Split((char)0);
         
         List<string> result = new List<string>();
 
-        if (tmp[0] != "")
+        if (entries[0] != "")
         {
-            foreach( string entry in tmp )
+            foreach( string entry in entries )
             {
                 result.Add(entry.Substring( 0 , entry.IndexOf("=") ));
             }
@@ -284,7 +284,7 @@ public class InifileUtils
         const int returnSize = 2048;                    //セクション名を取り出せる最大文字数
         byte[] buffer = new byte[returnSize];           //バッファ
 
-        string[] tmp;                                   //一時配列
+        string[] names;                                 //セクション名配列
 
         List<string> result = new List<string>();       //最終返却用文字列リスト
 
@@ -296,16 +296,16 @@ public class InifileUtils
         if (strEnCode == "")
         {
             //指定したエンコードで文字列を切り出し
-            tmp = Encoding.ASCII.GetString(buffer).Trim('\0').Split((char)0);
+            names = Encoding.ASCII.GetString(buffer).Trim('\0').Split((char)0);
         }
         else
         {
-            string strSectoionNames;        //初期に指定された文字コードから変換された文字列を格納
-            ChangeBinaryToUnicodeStr(buffer, strEnCode, out strSectoionNames);
-            tmp = strSectoionNames.Trim('\0').Split((char)0);
+            string strSectionNames;         //初期に指定された文字コードから変換された文字列を格納
+            ChangeBinaryToUnicodeStr(buffer, strEnCode, out strSectionNames);
+            names = strSectionNames.Trim('\0').Split((char)0);
         }
         //取得したセクション名を返却用リストに格納
-        foreach (string entry in tmp)
+        foreach (string entry in names)
         {
             result.Add(entry);
         }

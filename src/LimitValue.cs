@@ -85,28 +85,25 @@ namespace ELSGW_Emulator
 		/// <summary>
 		/// 範囲値（MIN/MAX）取得
 		/// </summary>
-		/// <param name="key">セクション名</param>
+		/// <param name="section">セクション名</param>
 		/// <param name="min">最小値</param>
 		/// <param name="max">最大値</param>
-		private void GetLimitData(string key, ref int min, ref int max )
+		private void GetLimitData(string section, ref int min, ref int max )
 		{
 			InifileUtils ini = new InifileUtils();
-			List<string> keys = ini.GetKeys(key);
+			List<string> keys = ini.GetKeys(section);
 
 			foreach (string k in keys)
 			{
-				int	value = 0;
-				string c = ini.getValueString(key, k);
-				// The TryParse result is never used. int.Parse below throws on a non-numeric MIN
-				// or MAX.
-				int.TryParse(c, out value);
+				string strVal = ini.getValueString(section, k);
+				// int.Parse throws on a non-numeric MIN or MAX.
 				switch (k)
 				{
 					case "MIN":
-						min = int.Parse(c);
+						min = int.Parse(strVal);
 						break;
 					case "MAX":
-						max = int.Parse(c);
+						max = int.Parse(strVal);
 						break;
 					default:
 						break;
@@ -116,15 +113,15 @@ namespace ELSGW_Emulator
 		/// <summary>
 		/// 値一覧取得
 		/// </summary>
-		/// <param name="key">セクション名</param>
+		/// <param name="section">セクション名</param>
 		/// <param name="list">格納先リスト</param>
-		private void GetLimitList(string key, LimitList list )
+		private void GetLimitList(string section, LimitList list )
 		{
 			InifileUtils ini = new InifileUtils();
 			// Keys are decoded as Shift_JIS and values as ASCII, then paired by position. Both
 			// reads return the section's entries in file order.
-			List<string> keys = ini.GetKeys(key, "shift_jis");
-            List<string> values = ini.GetValues(key);
+			List<string> keys = ini.GetKeys(section, "shift_jis");
+            List<string> values = ini.GetValues(section);
 			string[]	vals;
 
 			for (int i = 0; i < keys.Count; i ++)

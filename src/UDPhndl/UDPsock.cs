@@ -100,7 +100,7 @@ namespace UDPhndl
                 // 送信データの送信先情報セット
                 IPEndPoint ToPoint = new IPEndPoint(IPAddress.Parse(ipAdr), portNo);
                 SocketAsyncEventArgs send = new SocketAsyncEventArgs();
-                send.RemoteEndPoint = ToPoint as EndPoint;
+                send.RemoteEndPoint = ToPoint;
                 // Only the first sCnt bytes of sData are sent.
                 send.SetBuffer(sData, 0, sCnt);
 
@@ -135,7 +135,7 @@ namespace UDPhndl
                 this.Udpsock.EnableBroadcast = true;
                 // The socket must be bound before joining a multicast group and before the first
                 // receive is posted.
-                this.Udpsock.Bind(this.LocalPoint as EndPoint);
+                this.Udpsock.Bind(this.LocalPoint);
 
                 // マルチキャストを使用する場合
                 if (ipMulti != "")
@@ -194,15 +194,15 @@ namespace UDPhndl
         {
             // 受信要求セット
             IPEndPoint UserPoint = new IPEndPoint(IPAddress.Parse(ipAdr), portNo);
-            SocketAsyncEventArgs rc1Event = new SocketAsyncEventArgs();
-            rc1Event.RemoteEndPoint = UserPoint as EndPoint;
+            SocketAsyncEventArgs rcvEvent = new SocketAsyncEventArgs();
+            rcvEvent.RemoteEndPoint = UserPoint;
             // One buffer is shared by every receive on this event args object, because it is
             // reused on each repost.
-            rc1Event.SetBuffer(new byte[intBuffSize], 0, intBuffSize);
-            rc1Event.Completed += new EventHandler<SocketAsyncEventArgs>(this.OnReceiveCompleted);
+            rcvEvent.SetBuffer(new byte[intBuffSize], 0, intBuffSize);
+            rcvEvent.Completed += new EventHandler<SocketAsyncEventArgs>(this.OnReceiveCompleted);
 
             //受信開始
-            PostReceive(rc1Event);
+            PostReceive(rcvEvent);
         }
         /// <summary>
         /// Posts a receive. Where the runtime lacks ReceiveMessageFromAsync (Mono), ReceiveFromAsync
@@ -232,7 +232,7 @@ namespace UDPhndl
         /// <param name="e"></param>
         private void OnReceiveCompleted(object sender, SocketAsyncEventArgs e)
         {
-            int wk;
+            int v_nextWr;
 
             //クローズ後はスルーする
             if (this.bl_CloseFlag == true)
@@ -243,24 +243,24 @@ namespace UDPhndl
             else
             {
                 //次の書き込みアドレスが読み込みと等しいならは受信取込バッファフル
-                wk = (this.v_wr < RcvData.Length - 1) ? this.v_wr + 1 : 0;
+                v_nextWr = (this.v_wr < RcvData.Length - 1) ? this.v_wr + 1 : 0;
                 // When the ring is full, or the datagram is empty or failed, it is dropped, but
                 // receiving still continues.
-                if ((wk != this.v_re) && (e.BytesTransferred != 0) && (e.SocketError == SocketError.Success))
+                if ((v_nextWr != this.v_re) && (e.BytesTransferred != 0) && (e.SocketError == SocketError.Success))
                 {
                     //受信データを蓄積
                     RcvData[this.v_wr].RcvLength = e.BytesTransferred;
                     RcvData[this.v_wr].ToAddr = this.bl_NoMessageFrom ? this.LocalPoint.Address.ToString() : e.ReceiveMessageFromPacketInfo.Address.ToString();
                     // The remote endpoint is written as "address:port" and split at the colon.
-                    string[] Adders = e.RemoteEndPoint.ToString().Split(':');
-                    RcvData[this.v_wr].FromAddr = Adders[0];
-                    RcvData[this.v_wr].FromPort = int.Parse(Adders[1]);
+                    string[] strAddrPort = e.RemoteEndPoint.ToString().Split(':');
+                    RcvData[this.v_wr].FromAddr = strAddrPort[0];
+                    RcvData[this.v_wr].FromPort = int.Parse(strAddrPort[1]);
                     RcvData[this.v_wr].RcvTime = DateTime.Now;
                     // The whole receive buffer is copied. RcvLength marks how much of it is valid.
                     e.Buffer.CopyTo(RcvData[this.v_wr].RcvBuffer,0);
                     // The write index is published only after the slot is filled, so the reader
                     // never sees a half-written slot.
-                    this.v_wr = wk;
+                    this.v_wr = v_nextWr;
                 }
                 //再度受信要求 (a receive aborted by the close of its socket ends its loop)
                 if (e.SocketError != SocketError.OperationAborted) PostReceive(e);
