@@ -22,9 +22,9 @@ namespace ELSGW_Emulator
             // The window can shrink and scroll, but never grow past its designed size.
             MaximumSize = Size;
             //
-            if (DataLimit.Command.Val.IndexOf(0x0F) >= 0)
+            if (DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_FLOOR_UNLOCK) >= 0)
             {
-                this.Text = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(0x0F));
+                this.Text = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_FLOOR_UNLOCK));
             }
 
             FloorUnlock dat = AnalyzeData.FloorUnlockData;

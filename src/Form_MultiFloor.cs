@@ -22,9 +22,9 @@ namespace ELSGW_Emulator
             // The window can shrink, but it cannot grow past its designed size.
             MaximumSize = Size;
             //
-            if (DataLimit.Command.Val.IndexOf(0x02) >= 0)
+            if (DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_MULTI_FLOOR) >= 0)
             {
-                this.Text = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(0x02));
+                this.Text = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_MULTI_FLOOR));
             }
 
             // Typed as MultiFloor so the Chk* calls reach its own methods, which hide HeaderData's.

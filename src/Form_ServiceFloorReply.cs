@@ -16,7 +16,6 @@ namespace ELSGW_Emulator
         public Form_ServiceFloorReply(PacketAnalyze pktData)
         {
             this.InitializeComponent();
-            this.AnalyzeData = new PacketAnalyze();
             this.AnalyzeData = pktData;
             this.DataLimit = new LimitValue();
         }
@@ -27,11 +26,11 @@ namespace ELSGW_Emulator
             // never grow.
             MaximumSize = Size;
             //
-            if (DataLimit.Command.Val.IndexOf((byte)0xC2) >= 0)
+            if (DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_SERVICE_FLR_REP) >= 0)
             {
                 // Name and Val are read as parallel lists at the same index; if 0xC2 is absent the
                 // designer title stays.
-                this.Text = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf((byte)0xC2));
+                this.Text = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_SERVICE_FLR_REP));
             }
 
             // Values must follow the column order. X4 pads to four digits, and the reserve bytes

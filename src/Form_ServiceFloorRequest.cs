@@ -22,9 +22,9 @@ namespace ELSGW_Emulator
             // The window can shrink and scroll, but never grow past its designed size.
             MaximumSize = Size;
             //
-            if (DataLimit.Command.Val.IndexOf(0x42) >= 0)
+            if (DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_SERVICE_FLR_REQ) >= 0)
             {
-                this.Text = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(0x42));
+                this.Text = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_SERVICE_FLR_REQ));
             }
 
             ServiceFloorRequest dat = AnalyzeData.ServFlrReqData;

@@ -22,9 +22,9 @@ namespace ELSGW_Emulator
             // The window can shrink, but it cannot grow past its designed size.
             MaximumSize = Size;
             //
-            if (DataLimit.Command.Val.IndexOf(0x01) >= 0)
+            if (DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_SINGLE_FLOOR) >= 0)
             {
-                this.Text = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(0x01));
+                this.Text = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_SINGLE_FLOOR));
             }
 
             // Typed as SingleFloor so the Chk* calls reach its own methods, which hide HeaderData's.

@@ -21,7 +21,7 @@ namespace ELSGW_Emulator
             // The window can shrink, but it cannot grow past its designed size.
             MaximumSize = Size;
             // If 0xA2 is absent from the COMMAND list, the designer title stays.
-            int idx = DataLimit.Command.Val.IndexOf(0xA2);
+            int idx = DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_SMARTPHONE_INFO);
             if (idx >= 0)
             {
                 this.Text = DataLimit.Command.Name[idx];

@@ -37,7 +37,6 @@ namespace ELSGW_Emulator
         public Form_VerifyAccept(PacketAnalyze pktData)
         {
             this.InitializeComponent();
-            this.AnalyzeData = new PacketAnalyze();
             this.AnalyzeData = pktData;
             this.DataLimit = new LimitValue();
         }
@@ -48,9 +47,8 @@ namespace ELSGW_Emulator
             this.MaximumSize = base.Size;
             // The title becomes the command name stored at the index where 0x81 appears in
             // Command.Val. If the code is absent, the designer title stays.
-            if (this.DataLimit.Command.Val.IndexOf(0x81) >= 0)
-                this.Text = this.DataLimit.Command.Name.ElementAt<string>(this.DataLimit.Command.Val.IndexOf(0x81));
-            DataGridViewRowCollection rows = this.dgv_header.Rows;
+            if (this.DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_VERIFY_ACCEPT) >= 0)
+                this.Text = this.DataLimit.Command.Name.ElementAt(this.DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_VERIFY_ACCEPT));
             object[] values = new object[7];
             values[0] = this.AnalyzeData.VerifyAcceptData.Identifier.ToString("X4");
             values[1] = this.AnalyzeData.VerifyAcceptData.DataLength.ToString("X4");
@@ -62,7 +60,7 @@ namespace ELSGW_Emulator
             // "01020AFF". HeaderReserve must hold at least four entries, or Load throws.
             values[6] = this.AnalyzeData.VerifyAcceptData.HeaderReserve[0].ToString("X2") + this.AnalyzeData.VerifyAcceptData.HeaderReserve[1].ToString("X2") + this.AnalyzeData.VerifyAcceptData.HeaderReserve[2].ToString("X2") + this.AnalyzeData.VerifyAcceptData.HeaderReserve[3].ToString("X2");
             // Values must follow the column order, from clmID through clmReserve1.
-            rows.Insert(0, values);
+            this.dgv_header.Rows.Insert(0, values);
             this.dgv_header.Enabled = false;
             // Clearing the current cell removes the default highlight on the first cell.
             this.dgv_header.CurrentCell = null;

@@ -37,8 +37,7 @@ static class Peer
         UdpClient sender = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
         foreach (UdpClient client in new[] { listener, sender })
         {
-            UdpClient c = client;
-            new Thread(() => Print(c)) { IsBackground = true }.Start();
+            new Thread(() => Print(client)) { IsBackground = true }.Start();
         }
         foreach (byte[] packet in packets)
         {
