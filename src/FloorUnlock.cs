@@ -43,7 +43,7 @@ namespace ELSGW_Emulator
             bool ret = false;
 
             // The base class accepts four source types. FloorUnlock narrows this to 0x12 alone.
-            if (SrcDevType == 0x11 || SrcDevType == 0x12  || SrcDevType == 0x21 || SrcDevType == 0x22)
+            if (SrcDevType == 0x11 || SrcDevType == ConstData.LL_MACHINE_TYPE_SCPROC  || SrcDevType == 0x21 || SrcDevType == 0x22)
             {
                 ret = true;
             }
@@ -57,7 +57,7 @@ namespace ELSGW_Emulator
 
             // Type 0x12 is checked against the ScprocNumber range, and every other type against
             // the SeacNumber range.
-            if(SrcDevType == 0x12)
+            if(SrcDevType == ConstData.LL_MACHINE_TYPE_SCPROC)
             {
                 if(DataLimit.ScprocNumber.Min <= SrcDevNumber && SrcDevNumber <= DataLimit.ScprocNumber.Max)
                 {
@@ -127,7 +127,7 @@ namespace ELSGW_Emulator
         /// </summary>
         public int Analyze(byte[] Packet, int PacketLen, int PilotNum)
         {
-            int p = 0;
+            int Ptr = 0;
 
             // Clearing first means a rejected length leaves every field at zero rather than
             // holding the previous request's values.
@@ -138,47 +138,47 @@ namespace ELSGW_Emulator
 
             // The request is exactly 20 bytes: a 12-byte header plus the 8-byte command part that
             // ChkDataLength expects.
-            if( PacketLen < 20)
+            if( PacketLen < ConstData.LL_HEADER_SIZE + ConstData.LL_FLOOR_UNLOCK_DATA_SIZE)
             {
                 return ResultLengthShortage;
             }
-            else if( PacketLen > 20)
+            else if( PacketLen > ConstData.LL_HEADER_SIZE + ConstData.LL_FLOOR_UNLOCK_DATA_SIZE)
             {
                 return ResultIllegalLength;
             }
 
             //識別子	H 2					                \
-            Identifier = (ushort)(Packet[p++]*256 + Packet[p++]);
+            Identifier = (ushort)(Packet[Ptr++]*256 + Packet[Ptr++]);
             //データ長	D 2					                |
-            DataLength = (ushort)(Packet[p++]*256 + Packet[p++]);
+            DataLength = (ushort)(Packet[Ptr++]*256 + Packet[Ptr++]);
             //転送先機器種別	0x01 端末	1				    |
-            DstDevType = Packet[p++];
+            DstDevType = Packet[Ptr++];
             //転送先機器番号		1				            |
-            DstDevNumber = Packet[p++];
+            DstDevNumber = Packet[Ptr++];
             //転送元機器種別	0x12 ｽｹﾙﾄﾝﾌﾟﾛｾｯｻ	1		    |
-            SrcDevType = Packet[p++];
+            SrcDevType = Packet[Ptr++];
             //転送元機器番号		1				            |
-            SrcDevNumber = Packet[p++];
+            SrcDevNumber = Packet[Ptr++];
             //データヘッダ予備		4					        |
             for (int i = 0; i < HeaderReserve.Length; i++)
             {
-                HeaderReserve[i] = Packet[p++];
+                HeaderReserve[i] = Packet[Ptr++];
             }
                                 // 連鎖ロック要求 //
             //コマンド		Ｃ 1	0x03
-            CmndNumber = Packet[p++];
+            CmndNumber = Packet[Ptr++];
             //付加ﾃﾞｰﾀ長	Ｌ 1	0x06
-            CmndLength = Packet[p++];
+            CmndLength = Packet[Ptr++];
             //機器番号	    Ｍ 2	0 固定
-            DevNumber = (ushort)(Packet[p++] * 256 + Packet[p++]);
+            DevNumber = (ushort)(Packet[Ptr++] * 256 + Packet[Ptr++]);
             //連鎖ロック要求
-            Continuous = Packet[p++];
+            Continuous = Packet[Ptr++];
             //非常ロック要求
-            Urgent = Packet[p++];
+            Urgent = Packet[Ptr++];
             //端末予備
-            Reserve1 = Packet[p++];
+            Reserve1 = Packet[Ptr++];
             //予備
-            Reserve2 = Packet[p++];
+            Reserve2 = Packet[Ptr++];
 
             return ResultNormal;
         }
@@ -257,7 +257,7 @@ namespace ELSGW_Emulator
             bool ret = false;
 
             // The data length counts only the 8 command bytes after the 12-byte header.
-            if (DataLength == 8)
+            if (DataLength == ConstData.LL_FLOOR_UNLOCK_DATA_SIZE)
             {
                 ret = true;
             }
@@ -268,7 +268,7 @@ namespace ELSGW_Emulator
         {
             bool ret = false;
 
-            if (DstDevType == 0x01)
+            if (DstDevType == ConstData.LL_MACHINE_TYPE_ELSGW)
             {
                 ret = true;
             }
@@ -293,7 +293,7 @@ namespace ELSGW_Emulator
         {
             bool ret = false;
 
-            if (SrcDevType == 0x12 )
+            if (SrcDevType == ConstData.LL_MACHINE_TYPE_SCPROC )
             {
                 ret = true;
             }

@@ -42,7 +42,7 @@ namespace ELSGW_Emulator
 		/// <returns>取得結果(0:成功, 2:電文サイズ不正, 3:パディング異常, 4:パディング長不正)</returns>
 		public int Analyze(Byte[] Packet, int PacketLen, int PilotNum)
 		{
-			int	i = 0;
+			int	Ptr = 0;
 
 			InitZeroClear();
 
@@ -61,20 +61,20 @@ namespace ELSGW_Emulator
 				return (3);
 			}
 
-			Identifier		= (UInt16)((Packet[i++] << 8) + Packet[i++]);	// 識別符号
-			DataLength		= (UInt16)((Packet[i++] << 8) + Packet[i++]);	// データ長
-			DstDevType		= Packet[i++];									// 送信先機器種別
-			DstDevNumber	= Packet[i++];									// 送信先機器番号
-			SrcDevType		= Packet[i++];									// 送信元機器種別
-			SrcDevNumber	= Packet[i++];									// 送信元機器番号
+			Identifier		= (UInt16)((Packet[Ptr++] << 8) + Packet[Ptr++]);	// 識別符号
+			DataLength		= (UInt16)((Packet[Ptr++] << 8) + Packet[Ptr++]);	// データ長
+			DstDevType		= Packet[Ptr++];								// 送信先機器種別
+			DstDevNumber	= Packet[Ptr++];								// 送信先機器番号
+			SrcDevType		= Packet[Ptr++];								// 送信元機器種別
+			SrcDevNumber	= Packet[Ptr++];								// 送信元機器番号
 
 			for (int j = 0; j < HeaderReserve.Length; j++)					// ヘッダー予約域
 			{
-				HeaderReserve[j]= Packet[i++];
+				HeaderReserve[j]= Packet[Ptr++];
 			}
 
-			CmndNumber		= Packet[i++];									// コマンド番号
-			CmndLength		= Packet[i++];									// コマンド長
+			CmndNumber		= Packet[Ptr++];								// コマンド番号
+			CmndLength		= Packet[Ptr++];								// コマンド長
 
 			// Returns 2 when the command length points past the end of the packet. Example:
 			// PacketLen 16 with CmndLength 5 needs 19 bytes.
@@ -84,26 +84,26 @@ namespace ELSGW_Emulator
 			}
 
 			// パディング長チェック
-			int	Plen = 2 + CmndLength;
-			Plen %= 4;
-			if (Plen != 0)
+			int	PddLen = 2 + CmndLength;
+			PddLen %= 4;
+			if (PddLen != 0)
 			{
-				Plen = 4 - Plen;
+				PddLen = 4 - PddLen;
 			}
 
 			// Too little padding is still parsed, but it is marked so that Analyze returns 4 and
 			// ChkPadding fails.
-			if (PacketLen < (14 + CmndLength + Plen))
+			if (PacketLen < (14 + CmndLength + PddLen))
 			{
 				PaddingErr = true;
 			}
 
-			int	paddinglen = (PacketLen - (14 + CmndLength + Plen));
-			if (paddinglen > 0)
+			int	PddDiff = (PacketLen - (14 + CmndLength + PddLen));
+			if (PddDiff > 0)
 			{
 				// Extra bytes beyond the expected padding are allowed only while the total padding
 				// still fits the three-byte Padding array.
-				if ((paddinglen + Plen) > Padding.Length)
+				if ((PddDiff + PddLen) > Padding.Length)
 				{
 					return (3);
 				}
@@ -117,7 +117,7 @@ namespace ELSGW_Emulator
 			bytData = new Byte[CmndLength]; 								// コマンドデータ
 			for (int l = 0; l < bytData.Length; l++)					
 			{
-				bytData[l] = Packet[i++];
+				bytData[l] = Packet[Ptr++];
 			}
 
 			// On a padding error, PaddingLen holds every byte after the command data, which can be
@@ -128,7 +128,7 @@ namespace ELSGW_Emulator
 
 				for (int l = 0; l < PaddingLen && l < Padding.Length; l++)	// パディング
 				{
-					Padding[l] = Packet[i++];
+					Padding[l] = Packet[Ptr++];
 				}
 
 				return (4);
@@ -136,9 +136,9 @@ namespace ELSGW_Emulator
 			else
 			{
 				PaddingLen = 0;
-				for (int l = 0; i < PacketLen && l < Padding.Length; l++)	// パディング
+				for (int l = 0; Ptr < PacketLen && l < Padding.Length; l++)	// パディング
 				{
-					Padding[l] = Packet[i++];
+					Padding[l] = Packet[Ptr++];
 					PaddingLen++;
 				}
 			}
@@ -210,7 +210,7 @@ namespace ELSGW_Emulator
 
 			// The data length counts everything after the 12-byte header, so a 20-byte packet must
 			// carry 8.
-			if (DataLength == (PacketLength - 12))	// データ長
+			if (DataLength == (PacketLength - ConstData.LL_HEADER_SIZE))	// データ長
 			{
 				hantei = true;
 			}
@@ -225,7 +225,7 @@ namespace ELSGW_Emulator
 		{
 			bool hantei = false;
 
-			if (DstDevType == 0x01)		//　送信先機器種別(エレベータ共有部下位通信装置)
+			if (DstDevType == ConstData.LL_MACHINE_TYPE_ELSGW)		//　送信先機器種別(エレベータ共有部下位通信装置)
 			{
 				hantei = true;
 			}
@@ -274,13 +274,7 @@ namespace ELSGW_Emulator
 		/// <returns>コマンド長格納結果(true:成功/false:失敗)</returns>
 		public bool ChkCmndLength()
 		{
-			bool hantei = false;
-
-			if (CmndLength <= 17)
-			{
-				return true;
-			}
-			return hantei;
+			return CmndLength <= ConstData.LL_GENERAL_PACKET_DATA_MAX;
 		}
 		/// <summary>
 		/// パディング格納処理

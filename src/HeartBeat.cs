@@ -35,43 +35,43 @@ namespace ELSGW_Emulator
 		/// <returns>取得結果(0:成功, 2:電文サイズ不正, 3:電文サイズ超過)</returns>
 		public int Analyze(Byte[] Packet, int PacketLen, int PilotNum)
 		{
-			int i = 0;
+			int Ptr = 0;
 
 			InitZeroClear();
 
 			PilotNumber 	= PilotNum;
 
 			// 受信電文長チェック
-			if (PacketLen < 20)
+			if (PacketLen < ConstData.LL_HEADER_SIZE + ConstData.LL_HEART_BEAT_DATA_SIZE)
 			{
 				return (2);
 			}
-			if (PacketLen > 20)
+			if (PacketLen > ConstData.LL_HEADER_SIZE + ConstData.LL_HEART_BEAT_DATA_SIZE)
 			{
 				return (3);
 			}
 
-			Identifier		= (UInt16)((Packet[i++] << 8) + Packet[i++]);	// 識別符号
-			DataLength		= (UInt16)((Packet[i++] << 8) + Packet[i++]);	// データ長
-			DstDevType		= Packet[i++];									// 送信先機器種別
-			DstDevNumber	= Packet[i++];									// 送信先機器番号
-			SrcDevType		= Packet[i++];									// 送信元機器種別
-			SrcDevNumber	= Packet[i++];									// 送信元機器番号
+			Identifier		= (UInt16)((Packet[Ptr++] << 8) + Packet[Ptr++]);	// 識別符号
+			DataLength		= (UInt16)((Packet[Ptr++] << 8) + Packet[Ptr++]);	// データ長
+			DstDevType		= Packet[Ptr++];								// 送信先機器種別
+			DstDevNumber	= Packet[Ptr++];								// 送信先機器番号
+			SrcDevType		= Packet[Ptr++];								// 送信元機器種別
+			SrcDevNumber	= Packet[Ptr++];								// 送信元機器番号
 
 			for (int j = 0; j < HeaderReserve.Length; j++)					// ヘッダー予約域
 			{
-				HeaderReserve[j]= Packet[i++];
+				HeaderReserve[j]= Packet[Ptr++];
 			}
 
-			CmndNumber		= Packet[i++];									// コマンド番号
-			CmndLength		= Packet[i++];									// コマンド長
-			ToEleData		= Packet[i++];									// To-Eleのデータ
-			EleData1		= Packet[i++];									// ①エレベータから受信したデータ
-			EleData2		= Packet[i++];									// ②エレベータから受信したデータ
-			Reserve1		= Packet[i++];									// データ予約域
-			Reserve2		= Packet[i++];									// データ予約域
+			CmndNumber		= Packet[Ptr++];								// コマンド番号
+			CmndLength		= Packet[Ptr++];								// コマンド長
+			ToEleData		= Packet[Ptr++];								// To-Eleのデータ
+			EleData1		= Packet[Ptr++];								// ①エレベータから受信したデータ
+			EleData2		= Packet[Ptr++];								// ②エレベータから受信したデータ
+			Reserve1		= Packet[Ptr++];								// データ予約域
+			Reserve2		= Packet[Ptr++];								// データ予約域
 			// This is the last byte (offset 19), so the index is not advanced.
-			Reserve3		= Packet[i];									// データ予約域
+			Reserve3		= Packet[Ptr];									// データ予約域
 
 			return (0);
 		}
@@ -155,7 +155,7 @@ namespace ELSGW_Emulator
 
 			// 8 is the command length 6 plus the command number and command length bytes, which is
 			// also the packet length minus the 12-byte header.
-			if(DataLength == 0x08)	// データ長（コマンド長＋2）
+			if(DataLength == ConstData.LL_HEART_BEAT_DATA_SIZE)	// データ長（コマンド長＋2）
 			{
 				hantei = true;
 			}
@@ -170,7 +170,7 @@ namespace ELSGW_Emulator
 		{
 			bool hantei = false;
 
-			if(DstDevType == 0xff)	//　送信先機器種別(共通)
+			if(DstDevType == ConstData.LL_MACHINE_TYPE_ALL)	//　送信先機器種別(共通)
 			{
 				hantei = true;
 			}
@@ -201,8 +201,8 @@ namespace ELSGW_Emulator
 			bool hantei = false;
 
 			if ((SrcDevType == 0x11) ||		// エレベータ共有部上位通信装置
-				(SrcDevType == 0x01) ||		// エレベータ共有部下位通信装置
-				(SrcDevType == 0x12) ||		// SCPC
+				(SrcDevType == ConstData.LL_MACHINE_TYPE_ELSGW) ||		// エレベータ共有部下位通信装置
+				(SrcDevType == ConstData.LL_MACHINE_TYPE_SCPROC) ||		// SCPC
 				(SrcDevType == 0x21) || 	// 運転手
 				(SrcDevType == 0x22))		// 管理モニター端末
 			{
@@ -221,20 +221,20 @@ namespace ELSGW_Emulator
 
 			// The allowed number range depends on the source type. The type must be checked first,
 			// because the number is checked against whichever range that type selects.
-			if (SrcDevType == 0x12)	//　（SCPC）
+			if (SrcDevType == ConstData.LL_MACHINE_TYPE_SCPROC)	//　（SCPC）
 			{
 				if ((DataLimit.ScprocNumber.Min <= SrcDevNumber) && (SrcDevNumber <= DataLimit.ScprocNumber.Max ))
 				{
 					hantei = true;
 				}
 			}
-			else if (SrcDevType == 0x01)		//　(エレベータ共有部下位通信装置)
+			else if (SrcDevType == ConstData.LL_MACHINE_TYPE_ELSGW)		//　(エレベータ共有部下位通信装置)
 			{
 				// パイロットn：(n−1)×4+1 ～ (n−1)×4+4 の範囲外なら正常
-				int DstDevNumberMin = ((PilotNumber - 1) * 4) + 1;
-				int DstDevNumberMax = ((PilotNumber - 1) * 4) + 4;
+				int PilotDevNumberMin = ((PilotNumber - 1) * 4) + 1;
+				int PilotDevNumberMax = ((PilotNumber - 1) * 4) + 4;
 
-				if ((DstDevNumberMin > SrcDevNumber) || (SrcDevNumber > DstDevNumberMax))
+				if ((PilotDevNumberMin > SrcDevNumber) || (SrcDevNumber > PilotDevNumberMax))
 				{
 					hantei = true;
 				}

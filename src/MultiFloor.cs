@@ -151,7 +151,7 @@ namespace ELSGW_Emulator
 
             for (int i = 0; i < HeaderReserve.Length; i++)
             {
-                HeaderReserve[i] = (byte)(Packet[Ptr++]);
+                HeaderReserve[i] = Packet[Ptr++];
             }
 
             CmndNumber  = Packet[Ptr++];
@@ -174,13 +174,13 @@ namespace ELSGW_Emulator
 
             // The declared floor data must fit in what was received, or the copy loops below would
             // read past PacketLen.
-            if (PacketLen - (32 + (int)DstFloorLenF + (int)DstFloorLenR) < 0)
+            if (PacketLen - (32 + DstFloorLenF + DstFloorLenR) < 0)
             {
                 return 2;
             }
 
             // 詰め物チェック
-            int     PddLen = 32 + (int)DstFloorLenF + (int)DstFloorLenR;
+            int     PddLen = 32 + DstFloorLenF + DstFloorLenR;
             // Padding brings the total up to a multiple of 4. Example: 32 + 2 + 4 = 38, 38 % 4 =
             // 2, so 2 padding bytes are expected and the packet should be 40 bytes.
             PddLen %= 4;
@@ -190,14 +190,14 @@ namespace ELSGW_Emulator
             }
             // Fewer bytes than the aligned length means the padding is short; parsing continues so
             // the floor data is still captured.
-            if (PacketLen < 32 + (int)DstFloorLenF + (int)DstFloorLenR + PddLen)
+            if (PacketLen < 32 + DstFloorLenF + DstFloorLenR + PddLen)
             {
                 PaddingErr = true;
             }
 
             // PddDiff counts bytes beyond the aligned length; a positive value means extra padding
             // was sent.
-            int     PddDiff = PacketLen - (32 + (int)DstFloorLenF + (int)DstFloorLenR + PddLen);
+            int     PddDiff = PacketLen - (32 + DstFloorLenF + DstFloorLenR + PddLen);
             if (PddDiff > 0)
             {
                 // More total trailing bytes than the 3-byte Padding array can hold is rejected
@@ -211,13 +211,13 @@ namespace ELSGW_Emulator
 
             // The arrays are recreated on each call so their lengths always equal the declared
             // DstFloorLenF and DstFloorLenR, including zero.
-            DstFloorF = new byte[(int)DstFloorLenF];
+            DstFloorF = new byte[DstFloorLenF];
             for (int i = 0; i < DstFloorLenF; i++)
             {
                 DstFloorF[i] = Packet[Ptr++];
             }
 
-            DstFloorR = new byte[(int)DstFloorLenR];
+            DstFloorR = new byte[DstFloorLenR];
             for (int i = 0; i < DstFloorLenR; i++)
             {
                 DstFloorR[i] = Packet[Ptr++];
@@ -229,11 +229,11 @@ namespace ELSGW_Emulator
             {
                 // The trailing byte count never exceeds 3 here: larger counts already returned 3
                 // above.
-                PaddingLen  = (byte)(PacketLen - (32 + (int)DstFloorLenF + (int)DstFloorLenR));
+                PaddingLen  = (byte)(PacketLen - (32 + DstFloorLenF + DstFloorLenR));
 
                 for (int i = 0; i < PaddingLen; i++)
                 {
-                    Padding[i] = (byte)(Packet[Ptr++]);
+                    Padding[i] = Packet[Ptr++];
                 }
 
                 return 4;
@@ -243,7 +243,7 @@ namespace ELSGW_Emulator
             PaddingLen = 0;
             for (int i = 0; (Ptr < PacketLen) && (i < Padding.Length); i++)
             {
-                Padding[i] = (byte)(Packet[Ptr++]);
+                Padding[i] = Packet[Ptr++];
                 PaddingLen++;
             }
 
@@ -301,7 +301,7 @@ namespace ELSGW_Emulator
 
             // DataLength counts bytes after the 12-byte header. Example: a 40-byte packet must
             // declare 28.
-            if (DataLength == PacketLength - 12) { OK_NG = true; }
+            if (DataLength == PacketLength - ConstData.LL_HEADER_SIZE) { OK_NG = true; }
 
             return OK_NG;
         }
@@ -314,7 +314,7 @@ namespace ELSGW_Emulator
         {
             bool OK_NG = false;
 
-            if (DstDevType == 1) { OK_NG = true; }
+            if (DstDevType == ConstData.LL_MACHINE_TYPE_ELSGW) { OK_NG = true; }
 
             return OK_NG;
         }
@@ -374,7 +374,7 @@ namespace ELSGW_Emulator
 
             // 18 fixed command bytes plus both floor data lengths, matching the CmndLength field
             // comment. Example: LenF 2 and LenR 4 give 24.
-            if (CmndLength == 18 + (int)DstFloorLenF + (int)DstFloorLenR) { OK_NG = true; }
+            if (CmndLength == 18 + DstFloorLenF + DstFloorLenR) { OK_NG = true; }
 
             return OK_NG;
         }
@@ -404,7 +404,7 @@ namespace ELSGW_Emulator
         {
             bool OK_NG = false;
 
-            if (DataLimit.VerifyType.Val.IndexOf((int)VerifyType) >= 0) { OK_NG = true; }
+            if (DataLimit.VerifyType.Val.IndexOf(VerifyType) >= 0) { OK_NG = true; }
 
             return OK_NG;
         }
@@ -418,8 +418,8 @@ namespace ELSGW_Emulator
             bool OK_NG = false;
 
             // When VerifyType is neither 1 nor 2, neither condition holds and the check fails.
-            if ((VerifyType == 1) && (DataLimit.VerifyLocationHall.Val.IndexOf((int)VerifyLocation) >= 0)) { OK_NG = true; }
-            if ((VerifyType == 2) && (DataLimit.VerifyLocationCar.Val.IndexOf((int)VerifyLocation) >= 0)) { OK_NG = true; }
+            if ((VerifyType == ConstData.LL_VERIFY_TYPE_HALL) && (DataLimit.VerifyLocationHall.Val.IndexOf(VerifyLocation) >= 0)) { OK_NG = true; }
+            if ((VerifyType == ConstData.LL_VERIFY_TYPE_CAR) && (DataLimit.VerifyLocationCar.Val.IndexOf(VerifyLocation) >= 0)) { OK_NG = true; }
 
             return OK_NG;
         }
@@ -432,8 +432,8 @@ namespace ELSGW_Emulator
         {
             bool OK_NG = false;
 
-            if ((VerifyType == 1) && (DataLimit.CallButtonHall.Val.IndexOf((int)HallCallBtn) >= 0)) { OK_NG = true; }
-            if ((VerifyType == 2) && (DataLimit.CallButtonCar.Val.IndexOf((int)HallCallBtn) >= 0)) { OK_NG = true; }
+            if ((VerifyType == ConstData.LL_VERIFY_TYPE_HALL) && (DataLimit.CallButtonHall.Val.IndexOf(HallCallBtn) >= 0)) { OK_NG = true; }
+            if ((VerifyType == ConstData.LL_VERIFY_TYPE_CAR) && (DataLimit.CallButtonCar.Val.IndexOf(HallCallBtn) >= 0)) { OK_NG = true; }
 
             return OK_NG;
         }
@@ -474,14 +474,14 @@ namespace ELSGW_Emulator
             bool OK_NG = false;
 
             if (
-                (VerifyType == 1) &&
+                (VerifyType == ConstData.LL_VERIFY_TYPE_HALL) &&
                 (DataLimit.GettingFloorHall.Min <= GettingFloor) &&
                 (GettingFloor <= DataLimit.GettingFloorHall.Max)
                 )
             { OK_NG = true; }
 
             if (
-                (VerifyType == 2) &&
+                (VerifyType == ConstData.LL_VERIFY_TYPE_CAR) &&
                 (DataLimit.GettingFloorCar.Min <= GettingFloor) &&
                 (GettingFloor <= DataLimit.GettingFloorCar.Max)
                 )
@@ -498,9 +498,9 @@ namespace ELSGW_Emulator
         {
             bool OK_NG = false;
 
-            if ((VerifyType == 1) && (DataLimit.GettingDoorHall.Val.IndexOf((int)GettingDoor) >= 0)){ OK_NG = true; 
+            if ((VerifyType == ConstData.LL_VERIFY_TYPE_HALL) && (DataLimit.GettingDoorHall.Val.IndexOf(GettingDoor) >= 0)){ OK_NG = true; 
             }
-            if ((VerifyType == 2) && (DataLimit.GettingDoorCar.Val.IndexOf((int)GettingDoor) >= 0)){ OK_NG = true; }
+            if ((VerifyType == ConstData.LL_VERIFY_TYPE_CAR) && (DataLimit.GettingDoorCar.Val.IndexOf(GettingDoor) >= 0)){ OK_NG = true; }
 
             return OK_NG;
         }
@@ -515,7 +515,7 @@ namespace ELSGW_Emulator
 
             // Passes when the value is either in the CallAttr list or within the CallAttrBit
             // range.
-            if ((DataLimit.CallAttr.Val.IndexOf((int)EleCallAttr) >= 0) || ((DataLimit.CallAttrBit.Min <= EleCallAttr) && (EleCallAttr <= DataLimit.CallAttrBit.Max))){ OK_NG = true; }
+            if ((DataLimit.CallAttr.Val.IndexOf(EleCallAttr) >= 0) || ((DataLimit.CallAttrBit.Min <= EleCallAttr) && (EleCallAttr <= DataLimit.CallAttrBit.Max))){ OK_NG = true; }
 
             return OK_NG;
         }
@@ -528,7 +528,7 @@ namespace ELSGW_Emulator
         {
             bool OK_NG = false;
 
-            if ((DataLimit.NonStop.Val.IndexOf((int)NonStop) >= 0)){ OK_NG = true; }
+            if ((DataLimit.NonStop.Val.IndexOf(NonStop) >= 0)){ OK_NG = true; }
 
             return OK_NG;
         }
@@ -541,8 +541,8 @@ namespace ELSGW_Emulator
         {
             bool OK_NG = false;
 
-            if ((VerifyType == 1) && (DataLimit.CallRegstModeHall.Val.IndexOf((int)CallRegMode) >= 0)){ OK_NG = true; }
-            if ((VerifyType == 2) && (DataLimit.CallRegstModeCar.Val.IndexOf((int)CallRegMode) >= 0)) { OK_NG = true; }
+            if ((VerifyType == ConstData.LL_VERIFY_TYPE_HALL) && (DataLimit.CallRegstModeHall.Val.IndexOf(CallRegMode) >= 0)){ OK_NG = true; }
+            if ((VerifyType == ConstData.LL_VERIFY_TYPE_CAR) && (DataLimit.CallRegstModeCar.Val.IndexOf(CallRegMode) >= 0)) { OK_NG = true; }
 
             return OK_NG;
         }

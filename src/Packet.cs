@@ -146,7 +146,7 @@ namespace ELSGW_Emulator
         {
             Boolean ret = false;
 
-            if (DstDevType == 1)
+            if (DstDevType == ConstData.LL_MACHINE_TYPE_ELSGW)
             {
                 ret = true;
             }
@@ -214,12 +214,12 @@ namespace ELSGW_Emulator
             Boolean ret = false;
 
             // Hall Call
-            if ((VerifyType == 1) && (DataLimit.VerifyLocationHall.Val.IndexOf(VerifyLocation) >= 0))
+            if ((VerifyType == ConstData.LL_VERIFY_TYPE_HALL) && (DataLimit.VerifyLocationHall.Val.IndexOf(VerifyLocation) >= 0))
             {
                 ret = true;
             }
             // Car Call
-            if ((VerifyType == 2) && (DataLimit.VerifyLocationCar.Val.IndexOf(VerifyLocation) >= 0))
+            if ((VerifyType == ConstData.LL_VERIFY_TYPE_CAR) && (DataLimit.VerifyLocationCar.Val.IndexOf(VerifyLocation) >= 0))
             {
                 ret = true;
             }
@@ -236,12 +236,12 @@ namespace ELSGW_Emulator
             Boolean ret = false;
 
             // Hall Call
-            if ((VerifyType == 1) && (DataLimit.CallButtonHall.Val.IndexOf(HallCallBtn) >= 0))
+            if ((VerifyType == ConstData.LL_VERIFY_TYPE_HALL) && (DataLimit.CallButtonHall.Val.IndexOf(HallCallBtn) >= 0))
             {
                 ret = true;
             }
             // Car Call
-            if ((VerifyType == 2) && (DataLimit.CallButtonCar.Val.IndexOf(HallCallBtn) >= 0))
+            if ((VerifyType == ConstData.LL_VERIFY_TYPE_CAR) && (DataLimit.CallButtonCar.Val.IndexOf(HallCallBtn) >= 0))
             {
                 ret = true;
             }
@@ -290,13 +290,13 @@ namespace ELSGW_Emulator
             Boolean ret = false;
 
             // Hall Call
-            if ((VerifyType == 1) && (DataLimit.GettingFloorHall.Min <= GettingFloor) && (GettingFloor <= DataLimit.GettingFloorHall.Max))
+            if ((VerifyType == ConstData.LL_VERIFY_TYPE_HALL) && (DataLimit.GettingFloorHall.Min <= GettingFloor) && (GettingFloor <= DataLimit.GettingFloorHall.Max))
             {
                 ret = true;
             }
 
             // Car Call
-            if ((VerifyType == 2) && (DataLimit.GettingFloorCar.Min <= GettingFloor) && (GettingFloor <= DataLimit.GettingFloorCar.Max))
+            if ((VerifyType == ConstData.LL_VERIFY_TYPE_CAR) && (DataLimit.GettingFloorCar.Min <= GettingFloor) && (GettingFloor <= DataLimit.GettingFloorCar.Max))
             {
                 ret = true;
             }
@@ -324,13 +324,13 @@ namespace ELSGW_Emulator
             Boolean ret = false;
 
             // Hall Call
-            if ((VerifyType == 1) && (DataLimit.GettingDoorHall.Val.IndexOf(GettingDoor) >= 0))
+            if ((VerifyType == ConstData.LL_VERIFY_TYPE_HALL) && (DataLimit.GettingDoorHall.Val.IndexOf(GettingDoor) >= 0))
             {
                 ret = true;
             }
 
             // Car Call
-            if ((VerifyType == 2) && (DataLimit.GettingDoorCar.Val.IndexOf(GettingDoor) >= 0))
+            if ((VerifyType == ConstData.LL_VERIFY_TYPE_CAR) && (DataLimit.GettingDoorCar.Val.IndexOf(GettingDoor) >= 0))
             {
                 ret = true;
             }
@@ -384,13 +384,13 @@ namespace ELSGW_Emulator
             Boolean ret = false;
 
             // Hall Call
-            if ((VerifyType == 1) && (DataLimit.CallRegstModeHall.Val.IndexOf(CallRegMode) >= 0))
+            if ((VerifyType == ConstData.LL_VERIFY_TYPE_HALL) && (DataLimit.CallRegstModeHall.Val.IndexOf(CallRegMode) >= 0))
             {
                 ret = true;
             }
 
             // Car Call
-            if ((VerifyType == 2) && (DataLimit.CallRegstModeCar.Val.IndexOf(CallRegMode) >= 0))
+            if ((VerifyType == ConstData.LL_VERIFY_TYPE_CAR) && (DataLimit.CallRegstModeCar.Val.IndexOf(CallRegMode) >= 0))
             {
                 ret = true;
             }

@@ -61,12 +61,12 @@ namespace ELSGW_Emulator
                 return 2;
             }
 
-            CmndNumber = Packet[12];
+            CmndNumber = Packet[ConstData.LL_HEADER_SIZE];
 
             switch (CmndNumber)
             {
                 // Heartbeat
-                case 0xF1:
+                case ConstData.LL_COMMAND_HEARTBEAT:
                     Res = HeartBeatData.Analyze(Packet, PacketLen, PilotNum);
                     if (Res == 0)
                     {
@@ -75,7 +75,7 @@ namespace ELSGW_Emulator
                     break;
 
                 // Single Floor call
-                case 0x01:
+                case ConstData.LL_COMMAND_SINGLE_FLOOR:
                     Res = SingleFloorData.Analyze(Packet, PacketLen, PilotNum);
                     if (Res == 0)
                     {
@@ -84,7 +84,7 @@ namespace ELSGW_Emulator
                     break;
 
                 // Multi Floor call
-                case 0x02:
+                case ConstData.LL_COMMAND_MULTI_FLOOR:
                     Res = MultiFloorData.Analyze(Packet, PacketLen, PilotNum);
                     if(Res == 0)
                     {
@@ -93,7 +93,7 @@ namespace ELSGW_Emulator
                     break;
 
                 // Elevator Operation
-                case 0x91:
+                case ConstData.LL_COMMAND_ELE_OPERATION:
                     Res = EleOperationData.Analyze(Packet, PacketLen, PilotNum);
                     if(Res == 0)
                     {
@@ -102,59 +102,59 @@ namespace ELSGW_Emulator
                     break;
 
                 // Verification Acceptance
-                case 0x81:
+                case ConstData.LL_COMMAND_VERIFY_ACCEPT:
                     // Only parsed: no field check is run for this command.
                     Res = VerifyAcceptData.Analyze(Packet, PacketLen, PilotNum);
                     break;
 
                 // Time Info
-                case 0xF2:
+                case ConstData.LL_COMMAND_TIME_INFO:
                     Res = TimeInfoData.Analyze(Packet, PacketLen, PilotNum);
                     if (Res == 0) { Res = TimeInfoData.CheckTimeInfoData(); }
                     break;
 
                 // Floor Unlock
-                case 0x0F:
+                case ConstData.LL_COMMAND_FLOOR_UNLOCK:
                     Res = FloorUnlockData.Analyze(Packet, PacketLen, PilotNum);
                     if (Res == 0){ Res = FloorUnlockData.CheckFloorUnlockData(); }
                     break;
 
                 // Service Floor Request
-                case 0x42:
+                case ConstData.LL_COMMAND_SERVICE_FLR_REQ:
                     Res = ServFlrReqData.Analyze(Packet, PacketLen, PilotNum);
                     if (Res == 0){ Res = ServFlrReqData.CheckServFlrReqData(); }
                     break;
 
                 // Service Floor Reply
-                case 0xC2:
+                case ConstData.LL_COMMAND_SERVICE_FLR_REP:
                     Res = ServFlrRepData.Analyze(Packet, PacketLen, PilotNum);
                     break;
 
                 // Power ON
-                case 0xF3:
+                case ConstData.LL_COMMAND_POWER_ON:
                     Res = PowerOnData.Analyze(Packet, PacketLen, PilotNum);
                     if (Res == 0){ Res = PowerOnData.CheckPowerOnData(); }
                     break;
 
                 // Elevator call information
-                case 0xC3:
+                case ConstData.LL_COMMAND_ELE_CALL_INFO:
                     Res = EleCallInfo.Analyze(Packet, PacketLen, PilotNum);
                     break;
 
                 // Smartphone information
-                case 0xA2:
+                case ConstData.LL_COMMAND_SMARTPHONE_INFO:
                     Res = SmphnInfo.Analyze(Packet, PacketLen, PilotNum);
                     break;
 
                 // General packet
-                case 0x4F:
+                case ConstData.LL_COMMAND_GENERAL_PKT_RCV:
                     // 0x4F and 0xCF share one parser, and only 0x4F gets the field checks.
                     Res = GeneralPktData.Analyze(Packet, PacketLen, PilotNum);
                     if(Res == 0){ Res = GeneralPktData.CheckGeneralPktData(); }
                     break;
 
                 // General packet2
-                case 0xCF:
+                case ConstData.LL_COMMAND_GENERAL_PKT_SND:
                     Res = GeneralPktData.Analyze(Packet, PacketLen, PilotNum);
                     break;
 

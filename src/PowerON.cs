@@ -71,7 +71,7 @@ namespace ELSGW_Emulator
 
             for (int i = 0; i < HeaderReserve.Length; i++)
             {
-                HeaderReserve[i] = (byte)(Packet[Ptr++]);
+                HeaderReserve[i] = Packet[Ptr++];
             }
 
             CmndNumber  = Packet[Ptr++];
@@ -79,9 +79,9 @@ namespace ELSGW_Emulator
             DeviceType  = Packet[Ptr++];
             EleNumber   = Packet[Ptr++];
             Reserve1    = Packet[Ptr++];
-            Padding[0]  = (byte)(Packet[Ptr++]);
-            Padding[1]  = (byte)(Packet[Ptr++]);
-            Padding[2]  = (byte)(Packet[Ptr++]);
+            Padding[0]  = Packet[Ptr++];
+            Padding[1]  = Packet[Ptr++];
+            Padding[2]  = Packet[Ptr++];
 
             return 0;
         }
@@ -110,7 +110,7 @@ namespace ELSGW_Emulator
 
             // The accepted source type is 1, the same value the other commands require as
             // destination type.
-            if (SrcDevType == 1) { OK_NG = true; }
+            if (SrcDevType == ConstData.LL_MACHINE_TYPE_ELSGW) { OK_NG = true; }
 
             return OK_NG;
         }

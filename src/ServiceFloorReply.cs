@@ -70,7 +70,7 @@ namespace ELSGW_Emulator
 
             for (int i = 0; i < HeaderReserve.Length; i++)
             {
-                HeaderReserve[i] = (byte)(Packet[Ptr++]);
+                HeaderReserve[i] = Packet[Ptr++];
             }
 
             CmndNumber  = Packet[Ptr++];
@@ -78,9 +78,9 @@ namespace ELSGW_Emulator
             SequenceNum = Packet[Ptr++];
             Reserve1    = Packet[Ptr++];
             Reserve2    = Packet[Ptr++];
-            Padding[0]  = (byte)(Packet[Ptr++]);
-            Padding[1]  = (byte)(Packet[Ptr++]);
-            Padding[2]  = (byte)(Packet[Ptr++]);
+            Padding[0]  = Packet[Ptr++];
+            Padding[1]  = Packet[Ptr++];
+            Padding[2]  = Packet[Ptr++];
 
             return 0;
         }

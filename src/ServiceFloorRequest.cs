@@ -108,7 +108,7 @@ namespace ELSGW_Emulator
             PaddingErr      = false;
 
             // 24 bytes cover the 12-byte header and the 12 fixed command bytes up to Reserve4.
-            if (PacketLen < 24)
+            if (PacketLen < ConstData.LL_HEADER_SIZE + ConstData.LL_SERVICE_FLOOR_REQ_DATA_SIZE)
             {
                 return 2;
             }
@@ -122,7 +122,7 @@ namespace ELSGW_Emulator
 
             for (int i = 0; i < HeaderReserve.Length; i++)
             {
-                HeaderReserve[i] = (byte)(Packet[Ptr++]);
+                HeaderReserve[i] = Packet[Ptr++];
             }
 
             CmndNumber  = Packet[Ptr++];
@@ -140,13 +140,13 @@ namespace ELSGW_Emulator
 
             // FloorLen gives two arrays of FloorLen bytes each, so the floor data takes FloorLen *
             // 2 bytes.
-            if (PacketLen - (24 + FloorLen * 2) < 0)
+            if (PacketLen - (ConstData.LL_HEADER_SIZE + ConstData.LL_SERVICE_FLOOR_REQ_DATA_SIZE + FloorLen * 2) < 0)
             {
                 return 2;
             }
 
             // 詰め物チェック
-            int     PddLen = 24 + FloorLen * 2;
+            int     PddLen = ConstData.LL_HEADER_SIZE + ConstData.LL_SERVICE_FLOOR_REQ_DATA_SIZE + FloorLen * 2;
             // Pad to a multiple of 4. Example: FloorLen 3 gives 24 + 6 = 30, and 30 % 4 = 2, so 2
             // padding bytes are expected for a 32-byte packet.
             PddLen %= 4;
@@ -155,12 +155,12 @@ namespace ELSGW_Emulator
                 PddLen = 4 - PddLen;
             }
             // FloorLen is a byte, so the sum stays small; no int overflow is possible.
-            if (PacketLen < 24 + FloorLen * 2 + PddLen)
+            if (PacketLen < ConstData.LL_HEADER_SIZE + ConstData.LL_SERVICE_FLOOR_REQ_DATA_SIZE + FloorLen * 2 + PddLen)
             {
                 PaddingErr = true;
             }
 
-            int     PddDiff = PacketLen - (24 + FloorLen * 2 + PddLen);
+            int     PddDiff = PacketLen - (ConstData.LL_HEADER_SIZE + ConstData.LL_SERVICE_FLOOR_REQ_DATA_SIZE + FloorLen * 2 + PddLen);
             if (PddDiff > 0)
             {
                 // Trailing bytes beyond the 3-byte Padding array return 3 before the copy could
@@ -189,11 +189,11 @@ namespace ELSGW_Emulator
             if (PaddingErr)
             {
                 // At most 3 here, because larger trailing counts returned 3 above.
-                PaddingLen  = (byte)(PacketLen - (24 + FloorLen * 2));
+                PaddingLen  = (byte)(PacketLen - (ConstData.LL_HEADER_SIZE + ConstData.LL_SERVICE_FLOOR_REQ_DATA_SIZE + FloorLen * 2));
 
                 for (int i = 0; i < PaddingLen; i++)
                 {
-                    Padding[i] = (byte)(Packet[Ptr++]);
+                    Padding[i] = Packet[Ptr++];
                 }
 
                 return 4;
@@ -202,7 +202,7 @@ namespace ELSGW_Emulator
             PaddingLen = 0;
             for (int i = 0; (Ptr < PacketLen) && (i < Padding.Length); i++)
             {
-                Padding[i] = (byte)(Packet[Ptr++]);
+                Padding[i] = Packet[Ptr++];
                 PaddingLen++;
             }
 
@@ -251,7 +251,7 @@ namespace ELSGW_Emulator
         {
             bool OK_NG = false;
 
-            if (DataLength == PacketLength - 12) { OK_NG = true; }
+            if (DataLength == PacketLength - ConstData.LL_HEADER_SIZE) { OK_NG = true; }
 
             return OK_NG;
         }
@@ -264,7 +264,7 @@ namespace ELSGW_Emulator
         {
             bool OK_NG = false;
 
-            if (DstDevType == 1) { OK_NG = true; }
+            if (DstDevType == ConstData.LL_MACHINE_TYPE_ELSGW) { OK_NG = true; }
 
             return OK_NG;
         }
@@ -320,7 +320,7 @@ namespace ELSGW_Emulator
         {
             bool OK_NG = false;
 
-            if (DataLimit.ServFlrKind.Val.IndexOf((int)ServiceKind) >= 0) { OK_NG = true; }
+            if (DataLimit.ServFlrKind.Val.IndexOf(ServiceKind) >= 0) { OK_NG = true; }
 
             return OK_NG;
         }
@@ -333,7 +333,7 @@ namespace ELSGW_Emulator
         {
             bool OK_NG = false;
 
-            if (DataLimit.ServFlrEleNum.Val.IndexOf((int)EleNumber) >= 0) { OK_NG = true; }
+            if (DataLimit.ServFlrEleNum.Val.IndexOf(EleNumber) >= 0) { OK_NG = true; }
 
             return OK_NG;
         }
@@ -346,7 +346,7 @@ namespace ELSGW_Emulator
         {
             bool OK_NG = false;
 
-            if (DataLimit.ServFlrSide.Val.IndexOf((int)ServFlrSide) >= 0) { OK_NG = true; }
+            if (DataLimit.ServFlrSide.Val.IndexOf(ServFlrSide) >= 0) { OK_NG = true; }
 
             return OK_NG;
         }

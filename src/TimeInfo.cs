@@ -136,7 +136,7 @@ namespace ELSGW_Emulator
             bool retVal = false;
 
             // Only source device type 1 passes.
-            if (this.SrcDevType == 1)
+            if (this.SrcDevType == ConstData.LL_MACHINE_TYPE_ELSGW)
             {
                 retVal = true;
             }
