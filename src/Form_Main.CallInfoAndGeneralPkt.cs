@@ -31,23 +31,23 @@ namespace ELSGW_Emulator
             // The option slot is (bank - 1) % 4, so every gateway's banks 1..4 share slots 0..3.
             // tsf is indexed by the global bank - 1 instead. For example, gateway 2, bank 3 gives
             // bank number 7, option slot 2 and tsf index 6.
-            int  iPtr = (bytBankNumber - 1) % 4;
+            int intBankIdx = (bytBankNumber - 1) % 4;
 
             // The floor lengths and unlock data come from this bank's floor form every time a
             // packet is sent, so edits made in that form apply to the next send without any
             // further step.
-            EleCallInfoOption[iPtr].bytFloorLen_F = tsf[bytBankNumber - 1].GET_TOFRONT_LENGTH();
-            EleCallInfoOption[iPtr].bytFloorLen_R = tsf[bytBankNumber - 1].GET_TOREAR_LENGTH();
+            EleCallInfoOption[intBankIdx].bytFloorLen_F = tsf[bytBankNumber - 1].GET_TOFRONT_LENGTH();
+            EleCallInfoOption[intBankIdx].bytFloorLen_R = tsf[bytBankNumber - 1].GET_TOREAR_LENGTH();
 
-            tsf[bytBankNumber - 1].GET_TOFRONT_UNLOCK(EleCallInfoOption[iPtr].bytFloorData_F);
-            tsf[bytBankNumber - 1].GET_TOREAR_UNLOCK(EleCallInfoOption[iPtr].bytFloorData_R);
+            tsf[bytBankNumber - 1].GET_TOFRONT_UNLOCK(EleCallInfoOption[intBankIdx].bytFloorData_F);
+            tsf[bytBankNumber - 1].GET_TOREAR_UNLOCK(EleCallInfoOption[intBankIdx].bytFloorData_R);
 
 
             // The payload is 24 fixed bytes followed by the front and rear floor data, padded up
             // to a multiple of 4. For example, F = 3 and R = 2 give 29, so the pad is 3 and the
             // total is 32. When the sum is already a multiple of 4, the formula yields 4, and the
             // check below turns that into 0.
-            bytLength = (byte)(24 + EleCallInfoOption[iPtr].bytFloorLen_F + EleCallInfoOption[iPtr].bytFloorLen_R);
+            bytLength = (byte)(24 + EleCallInfoOption[intBankIdx].bytFloorLen_F + EleCallInfoOption[intBankIdx].bytFloorLen_R);
             bytPadLength = (byte)(4 - bytLength % 4);
             if (bytPadLength >= 4)
             {
@@ -59,13 +59,13 @@ namespace ELSGW_Emulator
             SndBuffer[2] = 0;											// Length for memory(High)
             // The memory length is the total minus the bytes before the command code, so it grows
             // with the floor data and its padding.
-            SndBuffer[3] = (byte)( bytLength - LL_ELE_CAR_MAX );     // Length for memory(Low)
+            SndBuffer[3] = (byte)( bytLength - ConstData.LL_HEADER_SIZE );     // Length for memory(Low)
 
             // Full-auto mode sends with a fixed source device type. Manual mode looks up the type
             // code by its display name.
             if (rbtnEleCallInfoFullAuto.Checked)
             {
-                SndBuffer[4] = 17;					// Source Device Type
+                SndBuffer[4] = ConstData.LL_MACHINE_TYPE_SEAC;					// Source Device Type
             }
             else
             {
@@ -77,45 +77,45 @@ namespace ELSGW_Emulator
             }
             SndBuffer[5] = 255;						// Source Device Number
 
-            SndBuffer[6] = 1;					// Destination Device Type
+            SndBuffer[6] = ConstData.LL_MACHINE_TYPE_ELSGW;					// Destination Device Type
             SndBuffer[7] = bytBankNumber;                           // Destination Device Number
             SndBuffer[8] = 0;                                       // Reserve(0x00 fixed)
             SndBuffer[9] = 0;										// Controller Msg Divide
             SndBuffer[10] = 0;										// Level Notice Divide
             SndBuffer[11] = 0;										// Reserve(0x00 fixed)
 
-            SndBuffer[LL_ELE_CAR_MAX] = 195;							// Command code
+            SndBuffer[ConstData.LL_HEADER_SIZE] = ConstData.LL_COMMAND_ELE_CALL_INFO;							// Command code
             // The data length counts the 10 bytes at offsets 14..23 plus the floor data, without
             // the padding. For example, F = 3 and R = 2 give 15.
-            SndBuffer[13] = (byte)(10 + EleCallInfoOption[iPtr].bytFloorLen_F + EleCallInfoOption[iPtr].bytFloorLen_R );		// Data length
+            SndBuffer[13] = (byte)(10 + EleCallInfoOption[intBankIdx].bytFloorLen_F + EleCallInfoOption[intBankIdx].bytFloorLen_R );		// Data length
 
             SndBuffer[14] = 1;						// C-Nectのみ対象 
 
             // Each combo's SelectedIndex indexes a matching value table. A combo with no selection
             // has index -1 and would throw here.
-            SndBuffer[15] = cmbEleCallInfoDir[EleCallInfoOption[iPtr].cmbDirection.SelectedIndex].value;					            // 方向
-            SndBuffer[16] = cmbEleCallInfoNum[EleCallInfoOption[iPtr].cmbEleCarNum.SelectedIndex].value;					            // 号機数
-            SndBuffer[17] = cmbEleCallInfoAttr[EleCallInfoOption[iPtr].cmbAttribute.SelectedIndex].value;     // 属性
+            SndBuffer[15] = cmbEleCallInfoDir[EleCallInfoOption[intBankIdx].cmbDirection.SelectedIndex].value;					            // 方向
+            SndBuffer[16] = cmbEleCallInfoNum[EleCallInfoOption[intBankIdx].cmbEleCarNum.SelectedIndex].value;					            // 号機数
+            SndBuffer[17] = cmbEleCallInfoAttr[EleCallInfoOption[intBankIdx].cmbAttribute.SelectedIndex].value;     // 属性
             SndBuffer[18] = 0;						 									// 名称(固定)
-            SndBuffer[19] = cmbEleCallInfoDeck[EleCallInfoOption[iPtr].cmbDeck.SelectedIndex].value;        	// デッキ
+            SndBuffer[19] = cmbEleCallInfoDeck[EleCallInfoOption[intBankIdx].cmbDeck.SelectedIndex].value;        	// デッキ
             SndBuffer[20] = 0;																					// 予備(0x00)
             SndBuffer[21] = 0;																					// 予備(0x00)
-            SndBuffer[22] = EleCallInfoOption[iPtr].bytFloorLen_F;
-            SndBuffer[23] = EleCallInfoOption[iPtr].bytFloorLen_R;
+            SndBuffer[22] = EleCallInfoOption[intBankIdx].bytFloorLen_F;
+            SndBuffer[23] = EleCallInfoOption[intBankIdx].bytFloorLen_R;
 
             // Rear floor data starts right after the front data, and the padding follows both.
             // Keep these three loops in this order so the offsets stay consecutive.
-            for (int j = 0; j < EleCallInfoOption[iPtr].bytFloorLen_F; j++)
+            for (int j = 0; j < EleCallInfoOption[intBankIdx].bytFloorLen_F; j++)
             {
-                SndBuffer[24 + j] = EleCallInfoOption[iPtr].bytFloorData_F[j];
+                SndBuffer[24 + j] = EleCallInfoOption[intBankIdx].bytFloorData_F[j];
             }
-            for (int j = 0; j < EleCallInfoOption[iPtr].bytFloorLen_R; j++)
+            for (int j = 0; j < EleCallInfoOption[intBankIdx].bytFloorLen_R; j++)
             {
-                SndBuffer[24 + EleCallInfoOption[iPtr].bytFloorLen_F + j] = EleCallInfoOption[iPtr].bytFloorData_R[j];
+                SndBuffer[24 + EleCallInfoOption[intBankIdx].bytFloorLen_F + j] = EleCallInfoOption[intBankIdx].bytFloorData_R[j];
             }
             for (int k = 0; k < bytPadLength; k++)
             {
-                SndBuffer[24 + EleCallInfoOption[iPtr].bytFloorLen_F + EleCallInfoOption[iPtr].bytFloorLen_R + k] = 0x00;
+                SndBuffer[24 + EleCallInfoOption[intBankIdx].bytFloorLen_F + EleCallInfoOption[intBankIdx].bytFloorLen_R + k] = 0x00;
             }
 
 
@@ -141,29 +141,29 @@ namespace ELSGW_Emulator
             //--------------------
             // フィルタ判定
             //--------------------
-            int idx2;
+            int intFilIdx;
 
-            // Command 195 must exist in FilterOpt.Val, or the index is -1 and the lookup throws.
+            // The command must exist in FilterOpt.Val, or the index is -1 and the lookup throws.
             // The grid row is added only when the filter for this command is enabled, but the sent
             // counter below is always incremented.
-            idx2 = FilterOpt.Val.IndexOf(195);
-            if (FilterOpt.Enabled[idx2])
+            intFilIdx = FilterOpt.Val.IndexOf(ConstData.LL_COMMAND_ELE_CALL_INFO);
+            if (FilterOpt.Enabled[intFilIdx])
             {
                 // The grid text falls back to the bare hex code when the command has no name in
                 // DataLimit.
-                if (DataLimit.Command.Val.IndexOf(195) >= 0)
+                if (DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_ELE_CALL_INFO) >= 0)
                 {
-                    strMessage = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(195));
+                    strMessage = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_ELE_CALL_INFO));
                 }
                 else
                 {
                     strMessage = "";
                 }
 
-                AddGridList(1, dtGridELSGWtoSEAC, DateTime.Now, cmbMyIpAdr.Text, dstIP,
+                AddGridList(LL_SEND, dtGridELSGWtoSEAC, DateTime.Now, cmbMyIpAdr.Text, dstIP,
                             GetDeviceName(SndBuffer[6]) + "[Bank" + SndBuffer[7].ToString("D2") + "]",
                             GetDeviceName(SndBuffer[4]) + "[" + SndBuffer[5].ToString("D3") + "]",
-                            "[" + ((byte)195).ToString("X2") + "]" + strMessage, SndBuffer, bytLength, (int)spbELSGWnumber.Value, FilterOpt.GridColor[idx2], strFromPort, intSendPort.ToString());
+                            "[" + ConstData.LL_COMMAND_ELE_CALL_INFO.ToString("X2") + "]" + strMessage, SndBuffer, bytLength, (int)spbELSGWnumber.Value, FilterOpt.GridColor[intFilIdx], strFromPort, intSendPort.ToString());
             }
 
             //--------------------
@@ -491,9 +491,7 @@ namespace ELSGW_Emulator
         {
             // The index follows the item order added in SetGeneralPktOptionCtrl: 0 is Unicast, 1
             // is Multicast and 2 is Broadcast. Reordering those items changes the behaviour here.
-            int intIdx = GeneralPktOption[intBankIdx].cmbComType.SelectedIndex;
-
-            switch (intIdx)
+            switch (GeneralPktOption[intBankIdx].cmbComType.SelectedIndex)
             {
                 case 0:     // Unicast
                     // In unicast mode the first octet is taken from the local address and locked.
@@ -676,14 +674,14 @@ namespace ELSGW_Emulator
             SndBuffer[4] = (byte)(DataLimit.DeviceType.Val[GeneralPktOption[intBankIdx].cmbDevType.SelectedIndex]);					    // Source Device Type
             SndBuffer[5] = (byte)(GeneralPktOption[intBankIdx].spnDevNum.Value);                    // Source Device Number
 
-            SndBuffer[6] = 1;					// Destination Device Type
+            SndBuffer[6] = ConstData.LL_MACHINE_TYPE_ELSGW;					// Destination Device Type
             SndBuffer[7] = bytBankNumber;                           // Destination Device Number
             SndBuffer[8] = 0;                                       // Reserve(0x00 fixed)
             SndBuffer[9] = 0;										// Controller Msg Divide
             SndBuffer[10] = 0;										// Level Notice Divide
             SndBuffer[11] = 0;										// Reserve(0x00 fixed)
 
-            SndBuffer[LL_ELE_CAR_MAX] = 207;						// Command code
+            SndBuffer[ConstData.LL_HEADER_SIZE] = ConstData.LL_COMMAND_GENERAL_PKT_SND;						// Command code
 
             //------------------
             // lblDataにセットしたデータパケットを取得
@@ -693,7 +691,6 @@ namespace ELSGW_Emulator
             // The data comes from the space-separated hex text in lblData, not from the text
             // boxes. The first empty token ends the data, so an empty label gives 0 bytes.
             string[] strPktData = GeneralPktOption[intBankIdx].lblData.Text.Split(new Char[] { ' ' });
-            bytPktDatLen = 0x00;
             for (bytPktDatLen = 0; bytPktDatLen < strPktData.Length; bytPktDatLen++)
             {
                 if (strPktData[bytPktDatLen] == "") break;
@@ -716,7 +713,7 @@ namespace ELSGW_Emulator
             // 32-byte buffer guarantees this.
             SndBuffer[3] = (byte)(2 + bytPktDatLen + bytPadLength);
             // The data length excludes the padding, while the memory length includes it.
-            SndBuffer[13] = (byte)(bytPktDatLen);
+            SndBuffer[13] = bytPktDatLen;
 
             // The destination is the confirmed label address, not the octet boxes.
             Sock.PutSndPacket(GeneralPktOption[intBankIdx].lblIPaddress.Text, intSendPort, SndBuffer, 14 + bytPktDatLen + bytPadLength);
@@ -725,26 +722,26 @@ namespace ELSGW_Emulator
             //--------------------
             // フィルタ判定
             //--------------------
-            int idx;
+            int intFilIdx;
 
-            // Command 207 must exist in FilterOpt.Val, or the index is -1 and the lookup throws.
+            // The command must exist in FilterOpt.Val, or the index is -1 and the lookup throws.
             // The counter is incremented even when logging is filtered out.
-            idx = FilterOpt.Val.IndexOf(207);
-            if (FilterOpt.Enabled[idx])
+            intFilIdx = FilterOpt.Val.IndexOf(ConstData.LL_COMMAND_GENERAL_PKT_SND);
+            if (FilterOpt.Enabled[intFilIdx])
             {
-                if (DataLimit.Command.Val.IndexOf(207) >= 0)
+                if (DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_GENERAL_PKT_SND) >= 0)
                 {
-                    strMessage = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(207));
+                    strMessage = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_GENERAL_PKT_SND));
                 }
                 else
                 {
                     strMessage = "";
                 }
 
-                AddGridList(1, dtGridELSGWtoSEAC, DateTime.Now, cmbMyIpAdr.Text, GeneralPktOption[intBankIdx].lblIPaddress.Text,
+                AddGridList(LL_SEND, dtGridELSGWtoSEAC, DateTime.Now, cmbMyIpAdr.Text, GeneralPktOption[intBankIdx].lblIPaddress.Text,
                             GetDeviceName(SndBuffer[6]) + "[Bank" + SndBuffer[7].ToString("D2") + "]",
                             GetDeviceName(SndBuffer[4]) + "[" + SndBuffer[5].ToString("D3") + "]",
-                            "[" + ((byte)207).ToString("X2") + "]" + strMessage, SndBuffer, 14 + bytPktDatLen + bytPadLength, (int)spbELSGWnumber.Value, FilterOpt.GridColor[idx], strFromPort, intSendPort.ToString());
+                            "[" + ConstData.LL_COMMAND_GENERAL_PKT_SND.ToString("X2") + "]" + strMessage, SndBuffer, 14 + bytPktDatLen + bytPadLength, (int)spbELSGWnumber.Value, FilterOpt.GridColor[intFilIdx], strFromPort, intSendPort.ToString());
             }
 
             IncCounterLabel(lblSndCnt);
@@ -752,26 +749,22 @@ namespace ELSGW_Emulator
         }
         private void chkGeneralPktContSnd_B1_CheckedChanged(object sender, EventArgs e)
         {
-            CheckBox chkCheckBox = (CheckBox)sender;
-            chkGeneralPktContSnd_CheckedChanged(chkCheckBox, 0);
+            chkGeneralPktContSnd_CheckedChanged((CheckBox)sender, 0);
             return;
         }
         private void chkGeneralPktContSnd_B2_CheckedChanged(object sender, EventArgs e)
         {
-            CheckBox chkCheckBox = (CheckBox)sender;
-            chkGeneralPktContSnd_CheckedChanged(chkCheckBox, 1);
+            chkGeneralPktContSnd_CheckedChanged((CheckBox)sender, 1);
             return;
         }
         private void chkGeneralPktContSnd_B3_CheckedChanged(object sender, EventArgs e)
         {
-            CheckBox chkCheckBox = (CheckBox)sender;
-            chkGeneralPktContSnd_CheckedChanged(chkCheckBox, 2);
+            chkGeneralPktContSnd_CheckedChanged((CheckBox)sender, 2);
             return;
         }
         private void chkGeneralPktContSnd_B4_CheckedChanged(object sender, EventArgs e)
         {
-            CheckBox chkCheckBox = (CheckBox)sender;
-            chkGeneralPktContSnd_CheckedChanged(chkCheckBox, 3);
+            chkGeneralPktContSnd_CheckedChanged((CheckBox)sender, 3);
             return;
         }
 

@@ -8,21 +8,18 @@ namespace ELSGW_Emulator
     {
         /// <summary>
         /// Reads every key in the ELSGW_INFO section. Unknown keys are ignored. Most values go
-        /// through int.Parse, so a non-numeric value throws, even though TryParse has already run
-        /// into val.
+        /// through int.Parse, so a non-numeric value throws.
         /// </summary>
         private void IniRead_ElsgwInfo_GroupKey()
         {
             foreach (string key in iniFile.GetKeys("ELSGW_INFO"))
             {
-                int val = 0;
-                string tmp = iniFile.getValueString("ELSGW_INFO", key);
-                int.TryParse(tmp, out val);
+                string strValue = iniFile.getValueString("ELSGW_INFO", key);
 
                 switch (key)
                 {
                     case "PILOT_EFFECTIVE":
-                        if (int.Parse(tmp) == 0)
+                        if (int.Parse(strValue) == 0)
                         {
                             spbELSGWnumber.Enabled = false;
                         }
@@ -36,7 +33,7 @@ namespace ELSGW_Emulator
                     // are read. Any unrecognised value falls back to the security multicast
                     // address.
                     case "ELE_OPERATE_STA_IP":
-                        switch (tmp)
+                        switch (strValue)
                         {
                             case "MULTICAST_ELE":
                                 EleOperateIP = txtMulticastIpEle.Text;
@@ -56,48 +53,48 @@ namespace ELSGW_Emulator
                         }
                         break;
                     case "VERIFICATION_ACCEPT_IP":
-                        txtVerifyManualIP.Text = tmp;
-                        lblVerifyManualIP.Text = tmp;
+                        txtVerifyManualIP.Text = strValue;
+                        lblVerifyManualIP.Text = strValue;
                         break;
                     case "MY_BROADCAST_DISP":
-                        intMyBroadcastDisp = int.Parse(tmp);
+                        intMyBroadcastDisp = int.Parse(strValue);
                         break;
                     case "VERIFICATION_FULLAUTO":
                         // Only 1 switches a flag on. Every other number leaves it off.
-                        bolVerificationFullAuto = (int.Parse(tmp) == 1 ? true : false);
+                        bolVerificationFullAuto = int.Parse(strValue) == 1;
                         break;
                     case "VERIFICATION_AUTOREPLY":
-                        bolVerificationAutoReply = (int.Parse(tmp) == 1 ? true : false);
+                        bolVerificationAutoReply = int.Parse(strValue) == 1;
                         break;
                     case "VERIFICATION_MANUALREPLY":
-                        bolVerificationManualReply = (int.Parse(tmp) == 1 ? true : false);
+                        bolVerificationManualReply = int.Parse(strValue) == 1;
                         break;
                     case "ELE_OPE_FULLAUTO":
-                        bolEleOpeFullAuto = (int.Parse(tmp) == 1 ? true : false);
+                        bolEleOpeFullAuto = int.Parse(strValue) == 1;
                         break;
                     case "ELE_OPE_MANUAL":
-                        bolEleOpeManual = (int.Parse(tmp) == 1 ? true : false);
+                        bolEleOpeManual = int.Parse(strValue) == 1;
                         break;
                     case "DESTINATION_SEND_PORT":
-                        bolDestinationSendPort = (int.Parse(tmp) == 1 ? true : false);
+                        bolDestinationSendPort = int.Parse(strValue) == 1;
                         break;
                     case "ELE_CALL_INFO_FULLAUTO":
-                        bolEleCallInfoFullauto = (int.Parse(tmp) == 1 ? true : false);
+                        bolEleCallInfoFullauto = int.Parse(strValue) == 1;
                         break;
                     case "ELE_CALL_INFO_MANUAL":
-                        bolEleCallInfoManual = (int.Parse(tmp) == 1 ? true : false);
+                        bolEleCallInfoManual = int.Parse(strValue) == 1;
                         break;
                     case "SMARTPHONE_INFO_FULLAUTO":
-                        bolSmartphoneInfoFullauto = (int.Parse(tmp) == 1 ? true : false);
+                        bolSmartphoneInfoFullauto = int.Parse(strValue) == 1;
                         break;
                     case "SMARTPHONE_INFO_MANUAL":
-                        bolSmartphoneInfoManual = (int.Parse(tmp) == 1 ? true : false);
+                        bolSmartphoneInfoManual = int.Parse(strValue) == 1;
                         break;
                     case "TIME_INFO_EFFECTIVE":
-                        bolTimeInfoEffective = (int.Parse(tmp) == 1 ? true : false);
+                        bolTimeInfoEffective = int.Parse(strValue) == 1;
                         break;
                     case "TITLE":
-                        this.Text = tmp;
+                        this.Text = strValue;
                         break;
                 }
             }
@@ -150,11 +147,10 @@ namespace ELSGW_Emulator
         }
         private void tmrGeneralPkt_Tick(int intBankIdx)
         {
-            byte Bank_No;
             // Same bank-address rule as the status timers. Gateway 2 with bank index 3 gives
             // address 8.
-            Bank_No = (byte)(((spbELSGWnumber.Value - 1) * 4) + intBankIdx + 1);
-            SendGeneralPktData(intBankIdx, Bank_No);
+            byte bytBankNumber = (byte)(((spbELSGWnumber.Value - 1) * 4) + intBankIdx + 1);
+            SendGeneralPktData(intBankIdx, bytBankNumber);
         }
 
         private void SendPowerOnData(byte bytBankNumber)
@@ -167,15 +163,15 @@ namespace ELSGW_Emulator
             bufSndData[1] = 0x30;   //電文
             bufSndData[2] = 0x00;
             bufSndData[3] = 0x08;
-            bufSndData[4] = 0xFF;   //サーバ機種 ALL
+            bufSndData[4] = ConstData.LL_MACHINE_TYPE_ALL;   //サーバ機種 ALL
             bufSndData[5] = 0xFF;   //サーバアドレス
-            bufSndData[6] = 0x01;   //クライアント機種 BANK
+            bufSndData[6] = ConstData.LL_MACHINE_TYPE_ELSGW;   //クライアント機種 BANK
             bufSndData[7] = bytBankNumber;
             bufSndData[8] = 0x00;
             bufSndData[9] = 0x00;
             bufSndData[10] = 0x00;
             bufSndData[11] = 0x00;
-            bufSndData[LL_ELE_CAR_MAX] = 0xF3;  //コマンド
+            bufSndData[ConstData.LL_HEADER_SIZE] = ConstData.LL_COMMAND_POWER_ON;  //コマンド
             bufSndData[13] = 0x03;
             // 0x01 marks power-on and 0x02 marks recovery.
             bufSndData[14] = 0x01;  //パワーオン01,復旧02
@@ -192,28 +188,28 @@ namespace ELSGW_Emulator
             // The command must be present in the filter list, or the index is -1 and the Enabled
             // lookup throws. The grid row is written only when that filter is on, but the send
             // counter always advances.
-            int intFilIdx = FilterOpt.Val.IndexOf(0xF3);
+            int intFilIdx = FilterOpt.Val.IndexOf(ConstData.LL_COMMAND_POWER_ON);
             if (FilterOpt.Enabled[intFilIdx])
             {
                 // When the command has no entry in the name table, the grid shows only the hex
                 // code.
-                if (DataLimit.Command.Val.IndexOf(0xF3) >= 0)
+                if (DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_POWER_ON) >= 0)
                 {
-                    strCommand = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(0xF3));
+                    strCommand = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_POWER_ON));
                 }
                 else
                 {
                     strCommand = "";
                 }
 
-                AddGridList(1,
+                AddGridList(LL_SEND,
                             dtGridELSGWtoSEAC,
                             DateTime.Now,
                             cmbMyIpAdr.Text,
                             txtBroadcastIp.Text,
                             GetDeviceName(bufSndData[6]) + "[" + bufSndData[7].ToString("D3") + "]",
                             GetDeviceName(bufSndData[4]) + "[" + bufSndData[5].ToString("D3") + "]",
-                            "[" + 0xF3.ToString("X2") + "]" + strCommand,
+                            "[" + ConstData.LL_COMMAND_POWER_ON.ToString("X2") + "]" + strCommand,
                             bufSndData,
                             bufSndData.Length,
                             (int)spbELSGWnumber.Value,
@@ -415,8 +411,8 @@ namespace ELSGW_Emulator
         {
             byte[] bufSndData = new byte[20];
             bool blEffectiveFlag;
-            int equipIndex = 0;
-            int bankIndex = 0;
+            int intELSGWnumber = 0;
+            int intBankIdx = 0;
             string strCommand = "";
 
             bufSndData[0] = 0x17;   //電文
@@ -450,9 +446,9 @@ namespace ELSGW_Emulator
                 // Reverses the bank-address formula: address 7 gives gateway (6 / 4) + 1 = 2 and
                 // bank index 6 % 4 = 2. The reply only goes out when that gateway number is the
                 // one selected and that bank is ticked.
-                equipIndex = (int)((RcvData.RcvBuffer[5] - 1) / 4) + 1;
-                bankIndex = ((RcvData.RcvBuffer[5] - 1) % 4);
-                if ((spbELSGWnumber.Value == equipIndex) && chkEleStateEffective[bankIndex].Checked)
+                intELSGWnumber = (RcvData.RcvBuffer[5] - 1) / 4 + 1;
+                intBankIdx = ((RcvData.RcvBuffer[5] - 1) % 4);
+                if ((spbELSGWnumber.Value == intELSGWnumber) && chkEleStateEffective[intBankIdx].Checked)
                 {
                     bufSndData[7] = RcvData.RcvBuffer[5];    //クライアントアドレス
                     blEffectiveFlag = true;
@@ -465,7 +461,7 @@ namespace ELSGW_Emulator
             bufSndData[9] = 0x00;
             bufSndData[10] = 0x00;
             bufSndData[11] = 0x00;
-            bufSndData[LL_ELE_CAR_MAX] = 0xC2;  //コマンド
+            bufSndData[ConstData.LL_HEADER_SIZE] = ConstData.LL_COMMAND_SERVICE_FLR_REP;  //コマンド
             bufSndData[13] = 0x03;
             // Byte 21 of the request is echoed back unchanged, so the request buffer must be at
             // least 22 bytes long.
@@ -491,33 +487,33 @@ namespace ELSGW_Emulator
                 strDestinationPort = intSendPort.ToString();
             }
 
-            int intFilIdx = FilterOpt.Val.IndexOf(0xC2);
+            int intFilIdx = FilterOpt.Val.IndexOf(ConstData.LL_COMMAND_SERVICE_FLR_REP);
             if (FilterOpt.Enabled[intFilIdx])
             {
                 string strFrom = GetDeviceName(bufSndData[4]) + "[" + bufSndData[5].ToString("D3") + "]";
                 string strTo = GetDeviceName(bufSndData[6]) + "[" + bufSndData[7].ToString("D3") + "]";
                 // Bank clients (type 0x01) are labelled as two-digit bank numbers. Every other
                 // client type keeps its three-digit address.
-                if (bufSndData[6] == 0x01)
+                if (bufSndData[6] == ConstData.LL_MACHINE_TYPE_ELSGW)
                     strTo = GetDeviceName(bufSndData[6]) + "[Bank" + bufSndData[7].ToString("D2") + "]";
 
-                if (DataLimit.Command.Val.IndexOf(0xC2) >= 0)
+                if (DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_SERVICE_FLR_REP) >= 0)
                 {
-                    strCommand = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(0xC2));
+                    strCommand = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_SERVICE_FLR_REP));
                 }
                 else
                 {
                     strCommand = "";
                 }
 
-                AddGridList(1,
+                AddGridList(LL_SEND,
                             dtGridELSGWtoSEAC,
                             DateTime.Now,
                             cmbMyIpAdr.Text,
                             RcvData.FromAddr,
                             strTo,
                             strFrom,
-                            "[" + 0xC2.ToString("X2") + "]" + strCommand,
+                            "[" + ConstData.LL_COMMAND_SERVICE_FLR_REP.ToString("X2") + "]" + strCommand,
                             bufSndData,
                             bufSndData.Length,
                             (int)spbELSGWnumber.Value,
@@ -550,7 +546,7 @@ namespace ELSGW_Emulator
         {
             byte[] bufSndData = new byte[20];
             string strCommand = "";
-            int intIndex;
+            int intBitData;
             // Turns the bank address back into its 0-3 slot: address 7 gives (6 % 4) = 2, the
             // third bank's controls. Address 0 would give -1.
             int intBank_Idx = (bytBankNumber - 1) % 4;
@@ -562,7 +558,7 @@ namespace ELSGW_Emulator
 
             if (rbtnSmartphoneInfoFullAuto.Checked == true)
             {
-                bufSndData[4] = 0x22;    //ログサーバ機種
+                bufSndData[4] = ConstData.LL_MACHINE_TYPE_SMARTPHONE;    //ログサーバ機種
             }
             else
             {
@@ -572,13 +568,13 @@ namespace ELSGW_Emulator
                 bufSndData[4] = (byte)(DataLimit.DeviceType.Val[index]);  //ログサーバ機種
             }
             bufSndData[5] = 0xFF;   //ログサーバアドレス
-            bufSndData[6] = 0x01; //モニタ機種 BANK
+            bufSndData[6] = ConstData.LL_MACHINE_TYPE_ELSGW; //モニタ機種 BANK
             bufSndData[7] = bytBankNumber;  //モニタアドレス
             bufSndData[8] = 0x00;
             bufSndData[9] = 0x00;
             bufSndData[10] = 0x00;
             bufSndData[11] = 0x00;
-            bufSndData[LL_ELE_CAR_MAX] = 0xA2;  //コマンド
+            bufSndData[ConstData.LL_HEADER_SIZE] = ConstData.LL_COMMAND_SMARTPHONE_INFO;  //コマンド
             bufSndData[13] = 0x06;
             // The car number is the combo position plus one, so its first entry "[01]" sends 1.
             // This relies on the list order set in SetSmphnOptionCtrl.
@@ -591,23 +587,23 @@ namespace ELSGW_Emulator
             // Byte 17 is a flag set. Bits 0-2 hold up, down and cancel, bit 3 stays clear, and
             // bits 4-7 hold front/rear up/down arrival. For example, up plus front up-arrival
             // gives 0x11.
-            intIndex = 0;
-            intIndex |= (SmphnInfoOption[intBank_Idx].chkUpDir.Checked) ? 0x01 : 0x00;
-            intIndex |= (SmphnInfoOption[intBank_Idx].chkDnDir.Checked) ? 0x02 : 0x00;
-            intIndex |= (SmphnInfoOption[intBank_Idx].chkCancel.Checked) ? 0x04 : 0x00;
-            intIndex |= (SmphnInfoOption[intBank_Idx].chkUpArriveF.Checked) ? 0x10 : 0x00;
-            intIndex |= (SmphnInfoOption[intBank_Idx].chkDnArriveF.Checked) ? 0x20 : 0x00;
-            intIndex |= (SmphnInfoOption[intBank_Idx].chkUpArriveR.Checked) ? 0x40 : 0x00;
-            intIndex |= (SmphnInfoOption[intBank_Idx].chkDnArriveR.Checked) ? 0x80 : 0x00;
-            bufSndData[17] = (byte)(intIndex);
+            intBitData = 0;
+            intBitData |= (SmphnInfoOption[intBank_Idx].chkUpDir.Checked) ? 0x01 : 0x00;
+            intBitData |= (SmphnInfoOption[intBank_Idx].chkDnDir.Checked) ? 0x02 : 0x00;
+            intBitData |= (SmphnInfoOption[intBank_Idx].chkCancel.Checked) ? 0x04 : 0x00;
+            intBitData |= (SmphnInfoOption[intBank_Idx].chkUpArriveF.Checked) ? 0x10 : 0x00;
+            intBitData |= (SmphnInfoOption[intBank_Idx].chkDnArriveF.Checked) ? 0x20 : 0x00;
+            intBitData |= (SmphnInfoOption[intBank_Idx].chkUpArriveR.Checked) ? 0x40 : 0x00;
+            intBitData |= (SmphnInfoOption[intBank_Idx].chkDnArriveR.Checked) ? 0x80 : 0x00;
+            bufSndData[17] = (byte)(intBitData);
 
             // Byte 18 packs the front door state in bits 0-1 and the rear door state in bits 2-3.
             // For example, front 1 and rear 2 give 0x09. Each state value is assumed to fit in two
             // bits.
-            intIndex = 0;
-            intIndex |= cmbSmphnInfoDoorState[SmphnInfoOption[intBank_Idx].cmbDoorStateF.SelectedIndex].value;
-            intIndex |= cmbSmphnInfoDoorState[SmphnInfoOption[intBank_Idx].cmbDoorStateR.SelectedIndex].value << 2;
-            bufSndData[18] = (byte)(intIndex);
+            intBitData = 0;
+            intBitData |= cmbSmphnInfoDoorState[SmphnInfoOption[intBank_Idx].cmbDoorStateF.SelectedIndex].value;
+            intBitData |= cmbSmphnInfoDoorState[SmphnInfoOption[intBank_Idx].cmbDoorStateR.SelectedIndex].value << 2;
+            bufSndData[18] = (byte)(intBitData);
             bufSndData[19] = 0x00;
 
             string strSendingIP;
@@ -623,26 +619,26 @@ namespace ELSGW_Emulator
             }
             Sock.PutSndPacket(strSendingIP, intSendPort, bufSndData, bufSndData.Length);
 
-            int intFilIdx = FilterOpt.Val.IndexOf(0xA2);
+            int intFilIdx = FilterOpt.Val.IndexOf(ConstData.LL_COMMAND_SMARTPHONE_INFO);
             if (FilterOpt.Enabled[intFilIdx])
             {
-                if (DataLimit.Command.Val.IndexOf(0xA2) >= 0)
+                if (DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_SMARTPHONE_INFO) >= 0)
                 {
-                    strCommand = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(0xA2));
+                    strCommand = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_SMARTPHONE_INFO));
                 }
                 else
                 {
                     strCommand = "";
                 }
 
-                AddGridList(1,
+                AddGridList(LL_SEND,
                             dtGridELSGWtoSEAC,
                             DateTime.Now,
                             cmbMyIpAdr.Text,
                             strSendingIP,
                             GetDeviceName(bufSndData[6]) + "[Bank" + bufSndData[7].ToString("D2") + "]",
                             GetDeviceName(bufSndData[4]) + "[" + bufSndData[5].ToString("D3") + "]",
-                            "[" + 0xA2.ToString("X2") + "]" + strCommand,
+                            "[" + ConstData.LL_COMMAND_SMARTPHONE_INFO.ToString("X2") + "]" + strCommand,
                             bufSndData,
                             bufSndData.Length,
                             (int)spbELSGWnumber.Value,

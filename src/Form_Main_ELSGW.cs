@@ -174,11 +174,7 @@ namespace ELSGW_Emulator
         {
             foreach (string key in iniFile.GetKeys(strGrpKey))
             {
-                // 値が取れなかった場合はint.TryParse()がfalseを返すので、
-                // val0に0(零)を入れる
-                int val0 = 0;
                 string item = iniFile.getValueString(strGrpKey, key);
-                int.TryParse(item, out val0);
 
                 if (key == "INTERVAL")
                 {
@@ -192,11 +188,7 @@ namespace ELSGW_Emulator
         {
             foreach (string key in iniFile.GetKeys(strGrpKey))
             {
-                // 値が取れなかった場合はint.TryParse()がfalseを返すので、
-                // val0に0(零)を入れる
-                int val0 = 0;
                 string item = iniFile.getValueString(strGrpKey, key);
-                int.TryParse(item, out val0);
 
                 switch (key)
                 {
@@ -494,24 +486,24 @@ namespace ELSGW_Emulator
 
             switch (dev)
             {
-                case 0x01:
+                case ConstData.LL_MACHINE_TYPE_ELSGW:
                     strIP = txtMulticastIpEle.Text;
                     break;
-                case 0x11:
-                case 0x12:
+                case ConstData.LL_MACHINE_TYPE_SEAC:
+                case ConstData.LL_MACHINE_TYPE_SCPROC:
                     strIP = txtMulticastIpSEAC.Text;
                     break;
-                case 0x21:
-                case 0x22:
+                case ConstData.LL_MACHINE_TYPE_DC:
+                case ConstData.LL_MACHINE_TYPE_SMARTPHONE:
                     strIP = txtMulticastIpINDI.Text;
                     break;
-                case 0xFF:
+                case ConstData.LL_MACHINE_TYPE_ALL:
                     strIP = txtBroadcastIp.Text;
                     break;
                 default:
                     // Types E0 to EF share the OTHER multicast address. Any type not listed gets
                     // an empty string.
-                    if (0xE0 <= dev && dev <= 0xEF)
+                    if (ConstData.LL_MACHINE_TYPE_OTHER01 <= dev && dev <= ConstData.LL_MACHINE_TYPE_OTHER16)
                         strIP = txtMulticastIpOTHER.Text;
                     break;
             }
@@ -543,9 +535,9 @@ namespace ELSGW_Emulator
             SndBuf[1] = 0x30;   // TranSaction-ID(0x30)                                             [TID(Address)]
             SndBuf[2] = 0x00;   // TranSaction-ID(0x30)                                             [TID(Address)]
             SndBuf[3] = 0x08;   // 8byte                                                            [LL(Cmnd)]
-            SndBuf[4] = 0xFF;   // Device Type(全装置種別)                                          [SA(Network-Address)]
+            SndBuf[4] = ConstData.LL_MACHINE_TYPE_ALL;   // Device Type(全装置種別)                 [SA(Network-Address)]
             SndBuf[5] = 0xFF;   // Device Number(全装置番号)                                        [SA(Network-Address)]
-            SndBuf[6] = 0x01;   // Device Type(ELSGW-SEAC)                                          [SA(Application-Address)]
+            SndBuf[6] = ConstData.LL_MACHINE_TYPE_ELSGW;   // Device Type(ELSGW-SEAC)               [SA(Application-Address)]
             for (int i = 0; i < chkEleStateEffective.Length; i++)
             {
                 if (chkEleStateEffective[i].Checked)
@@ -564,7 +556,7 @@ namespace ELSGW_Emulator
             SndBuf[9] = 0x00;   // 送信人数付加情報(----8-00)                                       [.120-8000(Cmnd)]
             SndBuf[10] = 0x00;   // 送信人数付加情報(---80---)                                       [.120-8000(Cmnd)]
             SndBuf[11] = 0x00;   // 送信人数付加情報(--8-----)                                       [.120-8000(Cmnd)]
-            SndBuf[LL_ELE_CAR_MAX] = 0xF2;   // 時刻同期                                                         [CMND(Cmnd)]
+            SndBuf[ConstData.LL_HEADER_SIZE] = ConstData.LL_COMMAND_TIME_INFO;   // 時刻同期                     [CMND(Cmnd)]
             SndBuf[13] = 0x06;   // 送信日時情報(Year)                                               [DATA(Cmnd)]
             // For example, 2024 % 100 = 24, sent as 0x24.
             SndBuf[14] = ToBCD((byte)(now.Year % 100));   // 送信日時情報(Year)                                               [DATA(Cmnd)]
@@ -575,21 +567,21 @@ namespace ELSGW_Emulator
             // DayOfWeek counts from Sunday as 0 up to Saturday as 6, and it is sent as plain
             // binary, not BCD.
             SndBuf[19] = (byte)now.DayOfWeek;   // 送信日時情報(Week)                                               [DATA(Cmnd)]
-            Sock.PutSndPacket(txtBroadcastIp.Text.ToString(), intSendPort, SndBuf, SndBuf.Length);
+            Sock.PutSndPacket(txtBroadcastIp.Text, intSendPort, SndBuf, SndBuf.Length);
 
-            int index = FilterOpt.Val.IndexOf(0xF2);
+            int intFilIdx = FilterOpt.Val.IndexOf(ConstData.LL_COMMAND_TIME_INFO);
             // FilterOpt.Val must hold 0xF2, because an index of -1 here would throw.
-            if (FilterOpt.Enabled[index])
+            if (FilterOpt.Enabled[intFilIdx])
             {
-                if (DataLimit.Command.Val.IndexOf(0xF2) >= 0)
-                    strSubCmnd = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(0xF2));
+                if (DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_TIME_INFO) >= 0)
+                    strSubCmnd = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_TIME_INFO));
                 else
                     strSubCmnd = "";
-                AddGridList(1, dtGridELSGWtoSEAC, DateTime.Now, cmbMyIpAdr.Text, txtBroadcastIp.Text,
+                AddGridList(LL_SEND, dtGridELSGWtoSEAC, DateTime.Now, cmbMyIpAdr.Text, txtBroadcastIp.Text,
                     GetDeviceName(SndBuf[6]) + "[" + SndBuf[7].ToString("D3") + "]",
                     GetDeviceName(SndBuf[4]) + "[" + SndBuf[5].ToString("D3") + "]",
-                    "[" + 0xF2.ToString("X2") + "]" + strSubCmnd,
-                    SndBuf, SndBuf.Length, (int)spbELSGWnumber.Value, FilterOpt.GridColor[index], strFromPort, intSendPort.ToString());
+                    "[" + ConstData.LL_COMMAND_TIME_INFO.ToString("X2") + "]" + strSubCmnd,
+                    SndBuf, SndBuf.Length, (int)spbELSGWnumber.Value, FilterOpt.GridColor[intFilIdx], strFromPort, intSendPort.ToString());
             }
 
             IncCounterLabel(lblSndCnt);
@@ -601,7 +593,7 @@ namespace ELSGW_Emulator
         {
             // Packs two decimal digits into one byte, for example 59 becomes 0x59. The input must
             // be 0 to 99, which is why the year is taken modulo 100.
-            return (byte)((((byte)(dec / 10)) << 4) + (byte)(dec % 10));
+            return (byte)(((dec / 10) << 4) + (dec % 10));
         }
         #endregion
 
@@ -623,14 +615,14 @@ namespace ELSGW_Emulator
         #region "送受信ログ表示"
         private bool AddGridList(int intRcvSnd, DataGridView dtvGrid, DateTime dtTime, string FromIP, string ToIP, string Snder, string Adr, string Cmnd, byte[] TrnsData, int intLen, int PilotNum, Color RowColor, string FromPort = "", string ToPort = "")
         {
-            Color RowColor2 = RowColor;  //お気に入り色用
+            Color DispRowColor = RowColor;  //お気に入り色用
 
             // This gateway's own broadcasts are shown greyed only when intMyBroadcastDisp is 1.
             // Otherwise the row is dropped, and false tells the caller that nothing was logged.
-            if (FromIP == cmbMyIpAdr.Text && ToIP == "255.255.255.255" && intRcvSnd == 0)  //放送時
+            if (FromIP == cmbMyIpAdr.Text && ToIP == "255.255.255.255" && intRcvSnd == LL_RECV)  //放送時
             {
                 if (intMyBroadcastDisp == 1)  //放送を表示する
-                    RowColor2 = Color.LightGray;
+                    DispRowColor = Color.LightGray;
                 else
                     return false;
             }
@@ -651,7 +643,7 @@ namespace ELSGW_Emulator
                                         Cmnd,
                                         BitConverter.ToString(TrnsData, 0, intLen).Replace("-", " "),
                                         PilotNum});
-            dr.DefaultCellStyle.BackColor = RowColor2;
+            dr.DefaultCellStyle.BackColor = DispRowColor;
             if (dtvGrid.ShowCellErrors)
             {
                 // Flags a cell when its port differs from strFromPort. The parentheses added above
