@@ -15,7 +15,7 @@ namespace ELSGW_Emulator {
 			byte[] SndData;
 
 			OpenFileDialog ofd = new OpenFileDialog();
-			string[] SnsArray;
+			string[] SndArray;
 			string strData;
 			PacketAnalyze pktAnalyze = new PacketAnalyze();
 			
@@ -47,21 +47,21 @@ namespace ELSGW_Emulator {
 						// column 8 is passed to Analyze with the bytes. Columns 0 to 6 are copied
 						// to the grid as they are.
 						while ((strBufLine = sr.ReadLine()) != null) {
-							SnsArray = strBufLine.Split(',');
+							SndArray = strBufLine.Split(',');
 							// The spaced original is kept for display; only the copy with spaces
 							// removed is parsed.
-							strData = SnsArray[7];
+							strData = SndArray[7];
 
-							SnsArray[7] = SnsArray[7].Replace(" ", "");
+							SndArray[7] = SndArray[7].Replace(" ", "");
 							// Two hex characters make one byte, so "0A1B2" gives 2 bytes and the
 							// odd last character is dropped.
-							SndData = new byte[SnsArray[7].Length / 2];     //配列の長さを決める
+							SndData = new byte[SndArray[7].Length / 2];     //配列の長さを決める
 
 							//str変数から1Byteずつ分解し,配列breakdataに入れる
 							for (int i = 0; i < SndData.Length; i++) {
-								SndData[i] = byte.Parse(SnsArray[7].Substring(i * 2, 2), System.Globalization.NumberStyles.HexNumber);
+								SndData[i] = byte.Parse(SndArray[7].Substring(i * 2, 2), System.Globalization.NumberStyles.HexNumber);
 							}
-							pktAnalyze.Analyze(SndData, SndData.Length, int.Parse(SnsArray[8]));
+							pktAnalyze.Analyze(SndData, SndData.Length, int.Parse(SndArray[8]));
 
 							//フィルター設定リストボックスで選択された値 == コマンドのとき
 							int listNum = FilterOpt.Val.IndexOf(pktAnalyze.CmndNumber);
@@ -69,24 +69,24 @@ namespace ELSGW_Emulator {
 							// there. The counter still counts every parsed line, shown or not.
 							if (listNum >= 0 && FilterOpt.Enabled[listNum] == true) {
 								switch (pktAnalyze.CmndNumber) {
-									case 129:
-									case 145:
-									case 162:
-									case 194:
-									case 195:
-									case 207:
-									case 241:
-									case 242:
-									case 243:
+									case ConstData.LL_COMMAND_VERIFY_ACCEPT:
+									case ConstData.LL_COMMAND_ELE_OPERATION:
+									case ConstData.LL_COMMAND_SMARTPHONE_INFO:
+									case ConstData.LL_COMMAND_SERVICE_FLR_REP:
+									case ConstData.LL_COMMAND_ELE_CALL_INFO:
+									case ConstData.LL_COMMAND_GENERAL_PKT_SND:
+									case ConstData.LL_COMMAND_HEARTBEAT:
+									case ConstData.LL_COMMAND_TIME_INFO:
+									case ConstData.LL_COMMAND_POWER_ON:
 										// Rows.Insert(0, ...) puts the newest row on top, so
 										// Rows[0] is always the row just added.
-										dtGridELSGWtoSEAC.Rows.Insert(0, SnsArray[0], SnsArray[1], SnsArray[2], SnsArray[3], SnsArray[4], SnsArray[5], SnsArray[6], strData, SnsArray[8]);
+										dtGridELSGWtoSEAC.Rows.Insert(0, SndArray[0], SndArray[1], SndArray[2], SndArray[3], SndArray[4], SndArray[5], SndArray[6], strData, SndArray[8]);
 										dtGridELSGWtoSEAC.Rows[0].DefaultCellStyle.BackColor = FilterOpt.GridColor[listNum];    //フォームで設定された色
 										break;
 									// A command that is enabled in the filter but not listed above
 									// is still shown, marked in red.
 									default:
-										dtGridELSGWtoSEAC.Rows.Insert(0, SnsArray[0], SnsArray[1], SnsArray[2], SnsArray[3], SnsArray[4], SnsArray[5], SnsArray[6], strData, SnsArray[8]);
+										dtGridELSGWtoSEAC.Rows.Insert(0, SndArray[0], SndArray[1], SndArray[2], SndArray[3], SndArray[4], SndArray[5], SndArray[6], strData, SndArray[8]);
 										dtGridELSGWtoSEAC.Rows[0].DefaultCellStyle.BackColor = System.Drawing.Color.Red;
 										break;
 								}
@@ -112,12 +112,12 @@ namespace ELSGW_Emulator {
 		 */
 		void btnRcvLoad_Click(object sender, EventArgs e) {
 			string strBufLine = "";
-			byte[] RcvData;
+			byte[] bytRcvData;
 
 			OpenFileDialog ofd = new OpenFileDialog();
 			string[] RcvArray;
 			string strData;
-			int analyzecnt;
+			int PktCheck;
 			PacketAnalyze pktAnalyze = new PacketAnalyze();
 			ofd.InitialDirectory = ".\\";
 			ofd.Filter = "csv(*.csv)|*.csv";
@@ -149,32 +149,32 @@ namespace ELSGW_Emulator {
 							strData = RcvArray[7];
 
 							RcvArray[7] = RcvArray[7].Replace(" ", "");
-							RcvData = new byte[RcvArray[7].Length / 2];     //配列の長さを決める
+							bytRcvData = new byte[RcvArray[7].Length / 2];     //配列の長さを決める
 
 
 							//str変数から1Byteずつ分解し,配列breakdataに入れる
-							for (int i = 0; i < RcvData.Length; i++) {
-								RcvData[i] = byte.Parse(RcvArray[7].Substring(i * 2, 2), System.Globalization.NumberStyles.HexNumber);
+							for (int i = 0; i < bytRcvData.Length; i++) {
+								bytRcvData[i] = byte.Parse(RcvArray[7].Substring(i * 2, 2), System.Globalization.NumberStyles.HexNumber);
 							}
 							// A nonzero result from Analyze marks the row red even for a known
 							// command.
-							analyzecnt = pktAnalyze.Analyze(RcvData, RcvData.Length, int.Parse(RcvArray[8]));
+							PktCheck = pktAnalyze.Analyze(bytRcvData, bytRcvData.Length, int.Parse(RcvArray[8]));
 
 							//フィルター設定リストボックスで選択された値 == コマンドのとき
 							int listNum = FilterOpt.Val.IndexOf(pktAnalyze.CmndNumber);
 							if (listNum >= 0 && FilterOpt.Enabled[listNum] == true) {
 								switch (pktAnalyze.CmndNumber) {
-									case 1:     //Command 個別階呼び(1)
-									case 2:     //Command 共通階呼び(2)
-									case 15:    //Command 床開解除(15)
-									case 66:    //Command サービス階要求(66)
-									case 79:    //Command 個人用呼びボタン情報(79)
-									case 145:   //Command 運行情報報告(145)
-									case 241:   //Command ハートビート(241)
-									case 242:   //Command 時刻情報(242)
-									case 243:   //Command 電源投入完了報告(243)
+									case ConstData.LL_COMMAND_SINGLE_FLOOR:       //Command 個別階呼び(1)
+									case ConstData.LL_COMMAND_MULTI_FLOOR:        //Command 共通階呼び(2)
+									case ConstData.LL_COMMAND_FLOOR_UNLOCK:       //Command 床開解除(15)
+									case ConstData.LL_COMMAND_SERVICE_FLR_REQ:    //Command サービス階要求(66)
+									case ConstData.LL_COMMAND_GENERAL_PKT_RCV:    //Command 個人用呼びボタン情報(79)
+									case ConstData.LL_COMMAND_ELE_OPERATION:      //Command 運行情報報告(145)
+									case ConstData.LL_COMMAND_HEARTBEAT:          //Command ハートビート(241)
+									case ConstData.LL_COMMAND_TIME_INFO:          //Command 時刻情報(242)
+									case ConstData.LL_COMMAND_POWER_ON:           //Command 電源投入完了報告(243)
 										dtGridSEACtoELSGW.Rows.Insert(0, RcvArray[0], RcvArray[1], RcvArray[2], RcvArray[3], RcvArray[4], RcvArray[5], RcvArray[6], strData, RcvArray[8]);
-										if (analyzecnt == 0) {
+										if (PktCheck == ConstData.LL_ANALYZE_RESULT_PACKET_OK) {
 											dtGridSEACtoELSGW.Rows[0].DefaultCellStyle.BackColor = FilterOpt.GridColor[listNum];    //フォームで設定された色
 										} else {
 											dtGridSEACtoELSGW.Rows[0].DefaultCellStyle.BackColor = System.Drawing.Color.Red;
@@ -255,41 +255,32 @@ namespace ELSGW_Emulator {
 			// The detail form is chosen by command. The second constructor argument is 1 here and
 			// 0 in the other grid, so the same form can tell the two directions apart.
 			switch (pktAnalyze.CmndNumber) {
-				case 129:
-					Form_VerifyAccept form_verifyaccept = new Form_VerifyAccept(pktAnalyze);
-					form_verifyaccept.Show();
+				case ConstData.LL_COMMAND_VERIFY_ACCEPT:
+					new Form_VerifyAccept(pktAnalyze).Show();
 					break;
-				case 145:
-					Form_OperationStatus form_operationstatus = new Form_OperationStatus(pktAnalyze, 1);
-					form_operationstatus.Show();
+				case ConstData.LL_COMMAND_ELE_OPERATION:
+					new Form_OperationStatus(pktAnalyze, 1).Show();
 					break;
-				case 241:
-					Form_HeartBeat form_heartbeat = new Form_HeartBeat(pktAnalyze, 1);
-					form_heartbeat.Show();
+				case ConstData.LL_COMMAND_HEARTBEAT:
+					new Form_HeartBeat(pktAnalyze, 1).Show();
 					break;
-				case 242:
-					Form_TimeInfo form_timeinfo = new Form_TimeInfo(pktAnalyze, 1);
-					form_timeinfo.Show();
+				case ConstData.LL_COMMAND_TIME_INFO:
+					new Form_TimeInfo(pktAnalyze, 1).Show();
 					break;
-				case 194:
-					Form_ServiceFloorReply form_servicefloorreply = new Form_ServiceFloorReply(pktAnalyze);
-					form_servicefloorreply.Show();
+				case ConstData.LL_COMMAND_SERVICE_FLR_REP:
+					new Form_ServiceFloorReply(pktAnalyze).Show();
 					break;
-				case 243:
-					Form_PowerOn form_poweron = new Form_PowerOn(pktAnalyze, 1);
-					form_poweron.Show();
+				case ConstData.LL_COMMAND_POWER_ON:
+					new Form_PowerOn(pktAnalyze, 1).Show();
 					break;
-				case 195:
-					Form_ElevatorCallInfo form_elevatorcallinfo = new Form_ElevatorCallInfo(pktAnalyze);
-					form_elevatorcallinfo.Show();
+				case ConstData.LL_COMMAND_ELE_CALL_INFO:
+					new Form_ElevatorCallInfo(pktAnalyze).Show();
 					break;
-				case 162:
-					Form_SmartphoneInfo form_smartphoneinfo = new Form_SmartphoneInfo(pktAnalyze);
-					form_smartphoneinfo.Show();
+				case ConstData.LL_COMMAND_SMARTPHONE_INFO:
+					new Form_SmartphoneInfo(pktAnalyze).Show();
 					break;
-				case 207:
-					Form_GeneralPkt form_generalpkt = new Form_GeneralPkt(pktAnalyze, 207);
-					form_generalpkt.Show();
+				case ConstData.LL_COMMAND_GENERAL_PKT_SND:
+					new Form_GeneralPkt(pktAnalyze, ConstData.LL_COMMAND_GENERAL_PKT_SND).Show();
 					break;
 				default:
 					MessageBox.Show("Command Unknown", "ELSGW Emulator", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -304,7 +295,7 @@ namespace ELSGW_Emulator {
 		/// </summary>
 		void dtGridSEACtoELSGW_CellDoubleClick(object sender, DataGridViewCellEventArgs e) {
 			PacketAnalyze pktAnalyze = new PacketAnalyze();
-			byte[] SndData;
+			byte[] bytRcvData;
 			int ret;
 			string strData;
 			int CurrentRowIndex;
@@ -315,62 +306,53 @@ namespace ELSGW_Emulator {
 			CurrentRowIndex = dat.CurrentRow.Index;
 
 			strData = dat.Rows[CurrentRowIndex].Cells[7].Value.ToString().Replace(" ", "");
-			SndData = new byte[strData.Length / 2];     //配列の長さを決める
+			bytRcvData = new byte[strData.Length / 2];     //配列の長さを決める
 
 			//str変数から1Byteずつ分解し,配列breakdataに入れる
-			for (int i = 0; i < SndData.Length; i++) {
-				SndData[i] = byte.Parse(strData.Substring(i * 2, 2), System.Globalization.NumberStyles.HexNumber);
+			for (int i = 0; i < bytRcvData.Length; i++) {
+				bytRcvData[i] = byte.Parse(strData.Substring(i * 2, 2), System.Globalization.NumberStyles.HexNumber);
 			}
-			ret = pktAnalyze.Analyze(SndData, SndData.Length, int.Parse(dat.Rows[CurrentRowIndex].Cells[8].Value.ToString()));
+			ret = pktAnalyze.Analyze(bytRcvData, bytRcvData.Length, int.Parse(dat.Rows[CurrentRowIndex].Cells[8].Value.ToString()));
 
 			// Only results 2 and 3 stop the detail view. Any other result, including other errors,
 			// still opens the form for the command.
 			switch (ret) {
-				case 2:     //パケット短い
+				case ConstData.LL_ANALYZE_RESULT_PACKET_SHORT:     //パケット短い
 					MessageBox.Show("Packet Error (short)", "ELSGW Emulator", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					break;
-				case 3:     //パケット長い
+				case ConstData.LL_ANALYZE_RESULT_PACKET_LONG:     //パケット長い
 					MessageBox.Show("Packet Error (long)", "ELSGW Emulator", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 					break;
 				default:
 					//パケットが壊れていなかったらこっち
 					//  ※ 2014-09-25 パケット壊れていても表示する
 					switch (pktAnalyze.CmndNumber) {
-						case 1:
-							Form_SingleFloor form_singlefloor = new Form_SingleFloor(pktAnalyze);
-							form_singlefloor.Show();
+						case ConstData.LL_COMMAND_SINGLE_FLOOR:
+							new Form_SingleFloor(pktAnalyze).Show();
 							break;
-						case 2:
-							Form_MultiFloor form_multifloor = new Form_MultiFloor(pktAnalyze);
-							form_multifloor.Show();
+						case ConstData.LL_COMMAND_MULTI_FLOOR:
+							new Form_MultiFloor(pktAnalyze).Show();
 							break;
-						case 241:
-							Form_HeartBeat form_heartbeat = new Form_HeartBeat(pktAnalyze, 0);
-							form_heartbeat.Show();
+						case ConstData.LL_COMMAND_HEARTBEAT:
+							new Form_HeartBeat(pktAnalyze, 0).Show();
 							break;
-						case 15:
-							Form_FloorUnlock form_floorunlock = new Form_FloorUnlock(pktAnalyze);
-							form_floorunlock.Show();
+						case ConstData.LL_COMMAND_FLOOR_UNLOCK:
+							new Form_FloorUnlock(pktAnalyze).Show();
 							break;
-						case 66:
-							Form_ServiceFloorRequest form_servicefloorrequest = new Form_ServiceFloorRequest(pktAnalyze);
-							form_servicefloorrequest.Show();
+						case ConstData.LL_COMMAND_SERVICE_FLR_REQ:
+							new Form_ServiceFloorRequest(pktAnalyze).Show();
 							break;
-						case 79:
-							Form_GeneralPkt form_generalpkt = new Form_GeneralPkt(pktAnalyze, 79);
-							form_generalpkt.Show();
+						case ConstData.LL_COMMAND_GENERAL_PKT_RCV:
+							new Form_GeneralPkt(pktAnalyze, ConstData.LL_COMMAND_GENERAL_PKT_RCV).Show();
 							break;
-						case 145:
-							Form_OperationStatus form_operationstatus = new Form_OperationStatus(pktAnalyze, 0);
-							form_operationstatus.Show();
+						case ConstData.LL_COMMAND_ELE_OPERATION:
+							new Form_OperationStatus(pktAnalyze, 0).Show();
 							break;
-						case 242:
-							Form_TimeInfo form_timeinfo = new Form_TimeInfo(pktAnalyze, 0);
-							form_timeinfo.Show();
+						case ConstData.LL_COMMAND_TIME_INFO:
+							new Form_TimeInfo(pktAnalyze, 0).Show();
 							break;
-						case 243:
-							Form_PowerOn form_poweron = new Form_PowerOn(pktAnalyze, 0);
-							form_poweron.Show();
+						case ConstData.LL_COMMAND_POWER_ON:
+							new Form_PowerOn(pktAnalyze, 0).Show();
 							break;
 						default:
 							MessageBox.Show("Command Unknown", "ELSGW Emulator", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -430,8 +412,8 @@ namespace ELSGW_Emulator {
 			// follows.
 			byte[] sndbytearray = new byte[20];
 			bool appropriate = false;   //!< 接続されているエレベータに該当でtrue
-			int buf_ele_num = 0;
-			int buf_ele_car = 0;
+			int intElsgwNo = 0;
+			int intBankIdx = 0;
 			string strCmndName = "";
 
 			//送信するデータのセットを做成
@@ -466,10 +448,10 @@ namespace ELSGW_Emulator {
 				// This is the inverse of the formula above: address 6 gives gateway (6 - 1) / 4 +
 				// 1 = 2 and car index (6 - 1) % 4 = 1. A reply is sent only if both match this
 				// gateway and that car is enabled.
-				buf_ele_num = (RcvData.RcvBuffer[5] - 1) / 4 + 1;
-				buf_ele_car = (RcvData.RcvBuffer[5] - 1) % 4;
+				intElsgwNo = (RcvData.RcvBuffer[5] - 1) / 4 + 1;
+				intBankIdx = (RcvData.RcvBuffer[5] - 1) % 4;
 
-				if (spbELSGWnumber.Value == buf_ele_num && true == chkEleStateEffective[buf_ele_car].Checked) {
+				if (spbELSGWnumber.Value == intElsgwNo && true == chkEleStateEffective[intBankIdx].Checked) {
 					sndbytearray[7] = RcvData.RcvBuffer[5];
 					appropriate = true;
 				}
@@ -484,13 +466,13 @@ namespace ELSGW_Emulator {
 			sndbytearray[9] = 0;
 			sndbytearray[10] = 0;
 			sndbytearray[11] = 0;           //予備
-			sndbytearray[12] = 129;
+			sndbytearray[12] = ConstData.LL_COMMAND_VERIFY_ACCEPT;
 			sndbytearray[13] = 6;           //payload長さ
 			sndbytearray[14] = RcvData.RcvBuffer[14];   //命令先のデバイス番号(上位8bit)
 			sndbytearray[15] = RcvData.RcvBuffer[15];   //命令先のデバイス番号(下位8bit)
 			// Device type 2 takes the call accept status with car 0. Other types take the hall
 			// status and the selected car.
-			if (RcvData.RcvBuffer[16] == 2) {   //命令先デバイス種別がブロードキャスト(2)のとき
+			if (RcvData.RcvBuffer[16] == ConstData.LL_VERIFY_TYPE_CAR) {   //命令先デバイス種別がブロードキャスト(2)のとき
 				sndbytearray[16] = cmbAcceptStat[cmbCallAccept.SelectedIndex].value;
 				sndbytearray[17] = 0;
 			} else {
@@ -503,8 +485,8 @@ namespace ELSGW_Emulator {
 
 
 			strCmndName = "";
-			if (DataLimit.Command.Val.IndexOf(129)>=0) {
-				strCmndName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(129));
+			if (DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_VERIFY_ACCEPT)>=0) {
+				strCmndName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_VERIFY_ACCEPT));
 			}
 			string strTo = "";
 
@@ -521,16 +503,16 @@ namespace ELSGW_Emulator {
 			}
 
 			//  ※ 2014-09-21 リストの中にない要素の場合は番号を指定しない(MainStoreListクラスの-1を指す)
-			int listNum = FilterOpt.Val.IndexOf(129);     //フィルター設定リスト
+			int listNum = FilterOpt.Val.IndexOf(ConstData.LL_COMMAND_VERIFY_ACCEPT);     //フィルター設定リスト
 			if (FilterOpt.Enabled[listNum] == true) {
 				// In the grid, "destination" is the requester taken from bytes 4 and 5, and
 				// "sender" is this gateway. Device type 1 is shown as a bank number.
 				string strDestination = GetDeviceName(sndbytearray[4]) + "[" + sndbytearray[5].ToString("D3") + "]";
 				string strSender = GetDeviceName(sndbytearray[6]) + "[" + sndbytearray[7].ToString("D3") + "]";
-				if (sndbytearray[6] == 1) {
+				if (sndbytearray[6] == ConstData.LL_MACHINE_TYPE_ELSGW) {
 					strSender = GetDeviceName(sndbytearray[6]) + "[Bank" + sndbytearray[7].ToString("D2") + "]";
 				}
-				AddGridList(1, dtGridELSGWtoSEAC, System.DateTime.Now, cmbMyIpAdr.Text, RcvData.FromAddr, strSender, strDestination, "[" + 129.ToString("X2") + "]" + strCmndName, sndbytearray, sndbytearray.Length, (int)spbELSGWnumber.Value, FilterOpt.GridColor[listNum], strFromPort, strTo);
+				AddGridList(LL_SEND, dtGridELSGWtoSEAC, System.DateTime.Now, cmbMyIpAdr.Text, RcvData.FromAddr, strSender, strDestination, "[" + ((int)ConstData.LL_COMMAND_VERIFY_ACCEPT).ToString("X2") + "]" + strCmndName, sndbytearray, sndbytearray.Length, (int)spbELSGWnumber.Value, FilterOpt.GridColor[listNum], strFromPort, strTo);
 			}
 			IncCounterLabel(lblSndCnt);
 		}
@@ -542,9 +524,9 @@ namespace ELSGW_Emulator {
 		private void SendVerifyAcceptanceSemiAuto(UDPhndl.UDPrcvdata RcvData) {
 			byte[] sndbytearray = new byte[20];
 			bool appropriate = false;   //!< 接続されているエレベータに該当でtrue
-			int buf_ele_num=0;
-			int buf_ele_car=0;
-			const int acceptcmndno = 129;
+			int intElsgwNo=0;
+			int intBankIdx=0;
+			const int acceptcmndno = ConstData.LL_COMMAND_VERIFY_ACCEPT;
 			string strCmndName;
 
 			//送信するデータのセットを做成
@@ -576,10 +558,10 @@ namespace ELSGW_Emulator {
 					}
 				}
 			} else {
-				buf_ele_num = (RcvData.RcvBuffer[5] - 1) / 4 + 1;
-				buf_ele_car = (RcvData.RcvBuffer[5] - 1) % 4;
+				intElsgwNo = (RcvData.RcvBuffer[5] - 1) / 4 + 1;
+				intBankIdx = (RcvData.RcvBuffer[5] - 1) % 4;
 
-				if (spbELSGWnumber.Value == buf_ele_num && true == chkEleStateEffective[buf_ele_car].Checked) {
+				if (spbELSGWnumber.Value == intElsgwNo && true == chkEleStateEffective[intBankIdx].Checked) {
 					sndbytearray[7] = RcvData.RcvBuffer[5];
 					appropriate = true;
 				}
@@ -598,7 +580,7 @@ namespace ELSGW_Emulator {
 			sndbytearray[14] = RcvData.RcvBuffer[14];   //命令先のデバイス番号(上位8bit)
 			sndbytearray[15] = RcvData.RcvBuffer[15];   //命令先のデバイス番号(下位8bit)
 
-			if (RcvData.RcvBuffer[16] == 2) {   //命令先デバイス種別がブロードキャスト(2)のとき
+			if (RcvData.RcvBuffer[16] == ConstData.LL_VERIFY_TYPE_CAR) {   //命令先デバイス種別がブロードキャスト(2)のとき
 				sndbytearray[16] = cmbAcceptStat[cmbCallAccept.SelectedIndex].value;
 				sndbytearray[17] = 0;
 			} else {
@@ -628,13 +610,13 @@ namespace ELSGW_Emulator {
 			if (FilterOpt.Enabled[listNum] == true) {
 				string strDestination = GetDeviceName(sndbytearray[4]) + "[" + sndbytearray[5].ToString("D3") + "]";
 				string strSender = GetDeviceName(sndbytearray[6]) + "[" + sndbytearray[7].ToString("D3") + "]";
-				if (sndbytearray[6] == 1) {
+				if (sndbytearray[6] == ConstData.LL_MACHINE_TYPE_ELSGW) {
 					strSender = GetDeviceName(sndbytearray[6]) + "[Bank" + sndbytearray[7].ToString("D2") + "]";
 				}
-				if (DataLimit.Command.Val.IndexOf(129)>=0) {
-					strCmndName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(129));
+				if (DataLimit.Command.Val.IndexOf(acceptcmndno)>=0) {
+					strCmndName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(acceptcmndno));
 				}
-				AddGridList(1, dtGridELSGWtoSEAC, System.DateTime.Now, cmbMyIpAdr.Text, lblVerifyManualIP.Text, strSender, strDestination, "[" + acceptcmndno.ToString("X2") + "]" + strCmndName, sndbytearray, sndbytearray.Length, (int)spbELSGWnumber.Value, FilterOpt.GridColor[listNum], strFromPort, strTo);
+				AddGridList(LL_SEND, dtGridELSGWtoSEAC, System.DateTime.Now, cmbMyIpAdr.Text, lblVerifyManualIP.Text, strSender, strDestination, "[" + acceptcmndno.ToString("X2") + "]" + strCmndName, sndbytearray, sndbytearray.Length, (int)spbELSGWnumber.Value, FilterOpt.GridColor[listNum], strFromPort, strTo);
 			}
 
 			IncCounterLabel(lblSndCnt);
@@ -708,13 +690,13 @@ namespace ELSGW_Emulator {
 			sndbytearray[2] = 0;
 			sndbytearray[3] = 8;
 
-			int index = DataLimit.DeviceType.Name.IndexOf(strVerifyDevTypeManual);
-			sndbytearray[4] = (byte)DataLimit.DeviceType.Val[index];    //検証通知送信元のデバイス番号
+			int intDevTypeIdx = DataLimit.DeviceType.Name.IndexOf(strVerifyDevTypeManual);
+			sndbytearray[4] = (byte)DataLimit.DeviceType.Val[intDevTypeIdx];    //検証通知送信元のデバイス番号
 			sndbytearray[5] = (byte)spnDevNumManual.Value;              //検証通知送信元のデバイスアドレス
 
 			// The manual destination is always device type 1; only its address comes from the
 			// spinner.
-			sndbytearray[6] = 1;                                        //検証通知送信先のデバイス番号(ELSGW)
+			sndbytearray[6] = ConstData.LL_MACHINE_TYPE_ELSGW;          //検証通知送信先のデバイス番号(ELSGW)
 			sndbytearray[7] = (byte)spnSndDevNumManual.Value;           //検証通知送信先のデバイスアドレス
 
 			sndbytearray[8] = 0;
@@ -722,7 +704,7 @@ namespace ELSGW_Emulator {
 			sndbytearray[10] = 0;
 			sndbytearray[11] = 0;           //予備
 
-			sndbytearray[12] = 129;
+			sndbytearray[12] = ConstData.LL_COMMAND_VERIFY_ACCEPT;
 
 			sndbytearray[13] = 6;           //payload長さ
 
@@ -744,21 +726,21 @@ namespace ELSGW_Emulator {
 			Sock.PutSndPacket(lblVerifyManualIP.Text, intSendPort, sndbytearray, sndbytearray.Length);
 
 			//  ※ 2014-09-21 リストの中にない要素の場合は番号を指定しない(MainStoreListクラスの-1を指す)
-			index = FilterOpt.Val.IndexOf((int)sndbytearray[12]);     //フィルター設定リスト
-			if (FilterOpt.Enabled[index] == true) {
+			int listNum = FilterOpt.Val.IndexOf(sndbytearray[ConstData.LL_HEADER_SIZE]);     //フィルター設定リスト
+			if (FilterOpt.Enabled[listNum] == true) {
 				string strDestination = GetDeviceName(sndbytearray[4]) + "[" + sndbytearray[5].ToString("D3") + "]";
 				string strSender = GetDeviceName(sndbytearray[6]) + "[" + sndbytearray[7].ToString("D3") + "]";
-				if (sndbytearray[4] == 1) {
+				if (sndbytearray[4] == ConstData.LL_MACHINE_TYPE_ELSGW) {
 					strDestination = GetDeviceName(sndbytearray[4]) + "[Bank" + sndbytearray[5].ToString("D2") + "]";
 				}
-				if (sndbytearray[6] == 1) {
+				if (sndbytearray[6] == ConstData.LL_MACHINE_TYPE_ELSGW) {
 					strSender = GetDeviceName(sndbytearray[6]) + "[Bank" + sndbytearray[7].ToString("D2") + "]";
 				}
 				strCmndName = "";
-				if (DataLimit.Command.Val.IndexOf(129)>=0) {
-					strCmndName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(129));
+				if (DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_VERIFY_ACCEPT)>=0) {
+					strCmndName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_VERIFY_ACCEPT));
 				}
-				AddGridList(1, dtGridELSGWtoSEAC, System.DateTime.Now, cmbMyIpAdr.Text, lblVerifyManualIP.Text, strSender, strDestination, "[" + sndbytearray[12].ToString("X2") + "]" + strCmndName, sndbytearray, sndbytearray.Length, (int)spbELSGWnumber.Value, FilterOpt.GridColor[index], strFromPort, (intSendPort).ToString());
+				AddGridList(LL_SEND, dtGridELSGWtoSEAC, System.DateTime.Now, cmbMyIpAdr.Text, lblVerifyManualIP.Text, strSender, strDestination, "[" + sndbytearray[12].ToString("X2") + "]" + strCmndName, sndbytearray, sndbytearray.Length, (int)spbELSGWnumber.Value, FilterOpt.GridColor[listNum], strFromPort, (intSendPort).ToString());
 			}
 
 			IncCounterLabel(lblSndCnt);

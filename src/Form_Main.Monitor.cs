@@ -33,14 +33,14 @@ namespace ELSGW_Emulator
                     // the command number, not from a shared one.
                     switch (PacketData.CmndNumber)
                     {
-                        case 1:
+                        case ConstData.LL_COMMAND_SINGLE_FLOOR:
                             // FilterOpt.Val, GridColor and Enabled are parallel lists indexed by
                             // the same position. A command number missing from Val gives -1, which
                             // would throw when indexing GridColor or Enabled, so every handled
                             // command must have an entry in the filter options.
                             var arrIdx01Search = FilterOpt.Val.IndexOf( PacketData.CmndNumber );
 
-                            if (PktCheck == 0)
+                            if (PktCheck == ConstData.LL_ANALYZE_RESULT_PACKET_OK)
                             {
                                 // The acceptance reply goes out before the row is filtered, so a
                                 // packet is still answered even when its monitor row is hidden by
@@ -63,7 +63,7 @@ namespace ELSGW_Emulator
                                 // a bank with two digits, e.g. number 5 becomes "[Bank05]"; 0xFF
                                 // keeps the three-digit form "[255]" used for other device
                                 // numbers.
-                                if ((PacketData.SingleFloorData.DstDevType == 0x01) &&
+                                if ((PacketData.SingleFloorData.DstDevType == ConstData.LL_MACHINE_TYPE_ELSGW) &&
                                     (PacketData.SingleFloorData.DstDevNumber != 0xFF))
                                 {
                                     strRcvDevName = GetDeviceName(PacketData.SingleFloorData.DstDevType) +
@@ -73,9 +73,9 @@ namespace ELSGW_Emulator
                                 }
                                 // A command number not listed in the INI command table leaves the
                                 // name blank, so the column shows only the hex code, e.g. "[01]".
-                                if (DataLimit.Command.Val.IndexOf(1) >= 0)
+                                if (DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_SINGLE_FLOOR) >= 0)
                                 {
-                                    strCmndName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(1));
+                                    strCmndName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_SINGLE_FLOOR));
                                 }
                                 else
                                 {
@@ -86,7 +86,7 @@ namespace ELSGW_Emulator
                                 // Grid index 0 is the received list; rows are buffered through
                                 // AddGridList and shown only when CopyGridListToGridView runs
                                 // after the loop.
-                                AddGridList(0, dtGridSEACtoELSGW, RcvData.RcvTime, RcvData.FromAddr, RcvData.ToAddr,
+                                AddGridList(LL_RECV, dtGridSEACtoELSGW, RcvData.RcvTime, RcvData.FromAddr, RcvData.ToAddr,
                                 GetDeviceName(PacketData.SingleFloorData.SrcDevType) +
                                     "[" + PacketData.SingleFloorData.SrcDevNumber.ToString("D3") + "]",
                                     strRcvDevName,
@@ -97,10 +97,10 @@ namespace ELSGW_Emulator
                             }
                             break;
 
-                        case 2:
+                        case ConstData.LL_COMMAND_MULTI_FLOOR:
                             var arrIdx02Search = FilterOpt.Val.IndexOf(PacketData.CmndNumber);
 
-                            if (PktCheck == 0)
+                            if (PktCheck == ConstData.LL_ANALYZE_RESULT_PACKET_OK)
                             {
                                 // Same acceptance reply as command 1; only these two commands go
                                 // through SendVerifyAcceptance.
@@ -117,7 +117,7 @@ namespace ELSGW_Emulator
                                 strRcvDevName = GetDeviceName(PacketData.MultiFloorData.DstDevType) +
                                                 "[" + PacketData.MultiFloorData.DstDevNumber.ToString("D3") + "]";
 
-                                if ((PacketData.MultiFloorData.DstDevType == 0x01) &&
+                                if ((PacketData.MultiFloorData.DstDevType == ConstData.LL_MACHINE_TYPE_ELSGW) &&
                                     (PacketData.MultiFloorData.DstDevNumber != 0xFF))
                                 {
                                     strRcvDevName = GetDeviceName(PacketData.MultiFloorData.DstDevType) +
@@ -125,16 +125,16 @@ namespace ELSGW_Emulator
                                                     "]";
 
                                 }
-                                if (DataLimit.Command.Val.IndexOf(2) >= 0)
+                                if (DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_MULTI_FLOOR) >= 0)
                                 {
-                                    strCmndName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(2));
+                                    strCmndName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_MULTI_FLOOR));
                                 }
                                 else
                                 {
                                     strCmndName = "";
                                 }
 
-                                AddGridList(0, dtGridSEACtoELSGW, RcvData.RcvTime, RcvData.FromAddr, RcvData.ToAddr,
+                                AddGridList(LL_RECV, dtGridSEACtoELSGW, RcvData.RcvTime, RcvData.FromAddr, RcvData.ToAddr,
                                 GetDeviceName(PacketData.MultiFloorData.SrcDevType) +
                                     "[" + PacketData.MultiFloorData.SrcDevNumber.ToString("D3") + "]",
                                     strRcvDevName,
@@ -147,10 +147,10 @@ namespace ELSGW_Emulator
 
                         // No reply is sent for this command; only the row colour depends on the
                         // check result.
-                        case 0x0F:
+                        case ConstData.LL_COMMAND_FLOOR_UNLOCK:
                             var arrIdx0FSearch = FilterOpt.Val.IndexOf(PacketData.CmndNumber);
 
-                            if (PktCheck == 0)
+                            if (PktCheck == ConstData.LL_ANALYZE_RESULT_PACKET_OK)
                             {
                                 selColor = FilterOpt.GridColor[arrIdx0FSearch];
                             }
@@ -164,7 +164,7 @@ namespace ELSGW_Emulator
                                 strRcvDevName = GetDeviceName(PacketData.FloorUnlockData.DstDevType) +
                                                 "[" + PacketData.FloorUnlockData.DstDevNumber.ToString("D3") + "]";
 
-                                if ((PacketData.FloorUnlockData.DstDevType == 0x01) &&
+                                if ((PacketData.FloorUnlockData.DstDevType == ConstData.LL_MACHINE_TYPE_ELSGW) &&
                                     (PacketData.FloorUnlockData.DstDevNumber != 0xFF))
                                 {
                                     strRcvDevName = GetDeviceName(PacketData.FloorUnlockData.DstDevType) +
@@ -173,16 +173,16 @@ namespace ELSGW_Emulator
 
                                 }
 
-                                if (DataLimit.Command.Val.IndexOf(0x0F) >= 0)
+                                if (DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_FLOOR_UNLOCK) >= 0)
                                 {
-                                    strCmndName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(0x0F));
+                                    strCmndName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_FLOOR_UNLOCK));
                                 }
                                 else
                                 {
                                     strCmndName = "";
                                 }
 
-                                AddGridList(0, dtGridSEACtoELSGW, RcvData.RcvTime, RcvData.FromAddr, RcvData.ToAddr,
+                                AddGridList(LL_RECV, dtGridSEACtoELSGW, RcvData.RcvTime, RcvData.FromAddr, RcvData.ToAddr,
                                 GetDeviceName(PacketData.FloorUnlockData.SrcDevType) +
                                     "[" + PacketData.FloorUnlockData.SrcDevNumber.ToString("D3") + "]",
                                     strRcvDevName,
@@ -193,10 +193,10 @@ namespace ELSGW_Emulator
                             }
                             break;
 
-                        case 0x42:
+                        case ConstData.LL_COMMAND_SERVICE_FLR_REQ:
                             var arrIdx42Search = FilterOpt.Val.IndexOf(PacketData.CmndNumber);
 
-                            if (PktCheck == 0)
+                            if (PktCheck == ConstData.LL_ANALYZE_RESULT_PACKET_OK)
                             {
                                 // This command gets a service-floor reply instead of the
                                 // acceptance reply, again only when the check passed.
@@ -213,7 +213,7 @@ namespace ELSGW_Emulator
                                 strRcvDevName = GetDeviceName(PacketData.ServFlrReqData.DstDevType) +
                                                 "[" + PacketData.ServFlrReqData.DstDevNumber.ToString("D3") + "]";
 
-                                if ((PacketData.ServFlrReqData.DstDevType == 0x01) &&
+                                if ((PacketData.ServFlrReqData.DstDevType == ConstData.LL_MACHINE_TYPE_ELSGW) &&
                                     (PacketData.ServFlrReqData.DstDevNumber != 0xFF))
                                 {
                                     strRcvDevName = GetDeviceName(PacketData.ServFlrReqData.DstDevType) +
@@ -222,16 +222,16 @@ namespace ELSGW_Emulator
 
                                 }
 
-                                if (DataLimit.Command.Val.IndexOf(0x42) >= 0)
+                                if (DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_SERVICE_FLR_REQ) >= 0)
                                 {
-                                    strCmndName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(0x42));
+                                    strCmndName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_SERVICE_FLR_REQ));
                                 }
                                 else
                                 {
                                     strCmndName = "";
                                 }
 
-                                AddGridList(0, dtGridSEACtoELSGW, RcvData.RcvTime, RcvData.FromAddr, RcvData.ToAddr,
+                                AddGridList(LL_RECV, dtGridSEACtoELSGW, RcvData.RcvTime, RcvData.FromAddr, RcvData.ToAddr,
                                 GetDeviceName(PacketData.ServFlrReqData.SrcDevType) +
                                     "[" + PacketData.ServFlrReqData.SrcDevNumber.ToString("D3") + "]",
                                     strRcvDevName,
@@ -243,10 +243,10 @@ namespace ELSGW_Emulator
                             break;
 
                         // Logged only, with no reply, like 0x0F.
-                        case 0x4F:
+                        case ConstData.LL_COMMAND_GENERAL_PKT_RCV:
                             var arrIdx4FSearch = FilterOpt.Val.IndexOf(PacketData.CmndNumber);
 
-                            if (PktCheck == 0)
+                            if (PktCheck == ConstData.LL_ANALYZE_RESULT_PACKET_OK)
                             {
                                 selColor = FilterOpt.GridColor[arrIdx4FSearch];
                             }
@@ -260,7 +260,7 @@ namespace ELSGW_Emulator
                                 strRcvDevName = GetDeviceName(PacketData.GeneralPktData.DstDevType) +
                                                 "[" + PacketData.GeneralPktData.DstDevNumber.ToString("D3") + "]";
 
-                                if ((PacketData.GeneralPktData.DstDevType == 0x01) &&
+                                if ((PacketData.GeneralPktData.DstDevType == ConstData.LL_MACHINE_TYPE_ELSGW) &&
                                     (PacketData.GeneralPktData.DstDevNumber != 0xFF))
                                 {
                                     strRcvDevName = GetDeviceName(PacketData.GeneralPktData.DstDevType) +
@@ -269,16 +269,16 @@ namespace ELSGW_Emulator
 
                                 }
 
-                                if (DataLimit.Command.Val.IndexOf(0x4F) >= 0)
+                                if (DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_GENERAL_PKT_RCV) >= 0)
                                 {
-                                    strCmndName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(0x4F));
+                                    strCmndName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_GENERAL_PKT_RCV));
                                 }
                                 else
                                 {
                                     strCmndName = "";
                                 }
 
-                                AddGridList(0, dtGridSEACtoELSGW, RcvData.RcvTime, RcvData.FromAddr, RcvData.ToAddr,
+                                AddGridList(LL_RECV, dtGridSEACtoELSGW, RcvData.RcvTime, RcvData.FromAddr, RcvData.ToAddr,
                                 GetDeviceName(PacketData.GeneralPktData.SrcDevType) +
                                     "[" + PacketData.GeneralPktData.SrcDevNumber.ToString("D3") + "]",
                                     strRcvDevName,
@@ -291,10 +291,10 @@ namespace ELSGW_Emulator
 
                         // This and the following logged-only cases always print both device
                         // numbers in three-digit form, with no bank relabelling.
-                        case 0x91:
+                        case ConstData.LL_COMMAND_ELE_OPERATION:
                             var arrIdx91Search = FilterOpt.Val.IndexOf(PacketData.CmndNumber);
 
-                            if (PktCheck == 0)
+                            if (PktCheck == ConstData.LL_ANALYZE_RESULT_PACKET_OK)
                             {
                                 selColor = FilterOpt.GridColor[arrIdx91Search];
                             }
@@ -305,16 +305,16 @@ namespace ELSGW_Emulator
 
                             if (FilterOpt.Enabled[arrIdx91Search])
                             {
-                                if (DataLimit.Command.Val.IndexOf(0x91) >= 0)
+                                if (DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_ELE_OPERATION) >= 0)
                                 {
-                                    strCmndName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(0x91));
+                                    strCmndName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_ELE_OPERATION));
                                 }
                                 else
                                 {
                                     strCmndName = "";
                                 }
 
-                                AddGridList(0, dtGridSEACtoELSGW, RcvData.RcvTime, RcvData.FromAddr, RcvData.ToAddr,
+                                AddGridList(LL_RECV, dtGridSEACtoELSGW, RcvData.RcvTime, RcvData.FromAddr, RcvData.ToAddr,
                                 GetDeviceName(PacketData.EleOperationData.SrcDevType) +
                                     "[" + PacketData.EleOperationData.SrcDevNumber.ToString("D3") + "]",
                                     GetDeviceName(PacketData.EleOperationData.DstDevType) +
@@ -326,10 +326,10 @@ namespace ELSGW_Emulator
                             }
                             break;
 
-                        case 0xF2:
+                        case ConstData.LL_COMMAND_TIME_INFO:
                             var arrIdxF2Search = FilterOpt.Val.IndexOf(PacketData.CmndNumber);
 
-                            if (PktCheck == 0)
+                            if (PktCheck == ConstData.LL_ANALYZE_RESULT_PACKET_OK)
                             {
                                 selColor = FilterOpt.GridColor[arrIdxF2Search];
                             }
@@ -340,16 +340,16 @@ namespace ELSGW_Emulator
 
                             if (FilterOpt.Enabled[arrIdxF2Search])
                             {
-                                if (DataLimit.Command.Val.IndexOf(0xF2) >= 0)
+                                if (DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_TIME_INFO) >= 0)
                                 {
-                                    strCmndName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(0xF2));
+                                    strCmndName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_TIME_INFO));
                                 }
                                 else
                                 {
                                     strCmndName = "";
                                 }
 
-                                AddGridList(0, dtGridSEACtoELSGW, RcvData.RcvTime, RcvData.FromAddr, RcvData.ToAddr,
+                                AddGridList(LL_RECV, dtGridSEACtoELSGW, RcvData.RcvTime, RcvData.FromAddr, RcvData.ToAddr,
                                 GetDeviceName(PacketData.TimeInfoData.SrcDevType) +
                                     "[" + PacketData.TimeInfoData.SrcDevNumber.ToString("D3") + "]",
                                     GetDeviceName(PacketData.TimeInfoData.DstDevType) +
@@ -361,10 +361,10 @@ namespace ELSGW_Emulator
                             }
                             break;
 
-                        case 0xF3:
+                        case ConstData.LL_COMMAND_POWER_ON:
                             var arrIdxF3Search = FilterOpt.Val.IndexOf(PacketData.CmndNumber);
 
-                            if (PktCheck == 0)
+                            if (PktCheck == ConstData.LL_ANALYZE_RESULT_PACKET_OK)
                             {
                                 selColor = FilterOpt.GridColor[arrIdxF3Search];
                             }
@@ -375,16 +375,16 @@ namespace ELSGW_Emulator
 
                             if (FilterOpt.Enabled[arrIdxF3Search])
                             {
-                                if (DataLimit.Command.Val.IndexOf(0xF3) >= 0)
+                                if (DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_POWER_ON) >= 0)
                                 {
-                                    strCmndName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(0xF3));
+                                    strCmndName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_POWER_ON));
                                 }
                                 else
                                 {
                                     strCmndName = "";
                                 }
 
-                                AddGridList(0, dtGridSEACtoELSGW, RcvData.RcvTime, RcvData.FromAddr, RcvData.ToAddr,
+                                AddGridList(LL_RECV, dtGridSEACtoELSGW, RcvData.RcvTime, RcvData.FromAddr, RcvData.ToAddr,
                                 GetDeviceName(PacketData.PowerOnData.SrcDevType) +
                                     "[" + PacketData.PowerOnData.SrcDevNumber.ToString("D3") + "]",
                                     GetDeviceName(PacketData.PowerOnData.DstDevType) +
@@ -397,10 +397,10 @@ namespace ELSGW_Emulator
                             break;
 
                         // Heartbeats are logged here but not answered in this handler.
-                        case 0xF1:
+                        case ConstData.LL_COMMAND_HEARTBEAT:
                             var arrIdxF1Search = FilterOpt.Val.IndexOf(PacketData.CmndNumber);
 
-                            if (PktCheck == 0)
+                            if (PktCheck == ConstData.LL_ANALYZE_RESULT_PACKET_OK)
                             {
                                 selColor = FilterOpt.GridColor[arrIdxF1Search];
                             }
@@ -411,16 +411,16 @@ namespace ELSGW_Emulator
 
                             if (FilterOpt.Enabled[arrIdxF1Search])
                             {
-                                if (DataLimit.Command.Val.IndexOf(0xF1) >= 0)
+                                if (DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_HEARTBEAT) >= 0)
                                 {
-                                    strCmndName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(0xF1));
+                                    strCmndName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_HEARTBEAT));
                                 }
                                 else
                                 {
                                     strCmndName = "";
                                 }
 
-                                AddGridList(0, dtGridSEACtoELSGW, RcvData.RcvTime, RcvData.FromAddr, RcvData.ToAddr,
+                                AddGridList(LL_RECV, dtGridSEACtoELSGW, RcvData.RcvTime, RcvData.FromAddr, RcvData.ToAddr,
                                 GetDeviceName(PacketData.HeartBeatData.SrcDevType) +
                                     "[" + PacketData.HeartBeatData.SrcDevNumber.ToString("D3") + "]",
                                     GetDeviceName(PacketData.HeartBeatData.DstDevType) +
@@ -438,11 +438,11 @@ namespace ELSGW_Emulator
                         default:
                             // A check result of 2 shows "[??]" instead of reading a command byte
                             // from the buffer; the other branch reads the byte at offset
-                            // LL_ELE_CAR_MAX, which would throw if the packet were shorter than
-                            // that.
-                            if (PktCheck == 0x02)
+                            // ConstData.LL_HEADER_SIZE, which would throw if the packet were
+                            // shorter than that.
+                            if (PktCheck == ConstData.LL_ANALYZE_RESULT_PACKET_SHORT)
                             {
-                                AddGridList(0, dtGridSEACtoELSGW, RcvData.RcvTime, RcvData.FromAddr, RcvData.ToAddr,
+                                AddGridList(LL_RECV, dtGridSEACtoELSGW, RcvData.RcvTime, RcvData.FromAddr, RcvData.ToAddr,
                                     PacketData.HeartBeatData.SrcDevNumber.ToString(),
                                     PacketData.HeartBeatData.DstDevNumber.ToString(),
                                     "[??]Unknown",
@@ -451,10 +451,10 @@ namespace ELSGW_Emulator
                             }
                             else
                             {
-                                AddGridList(0, dtGridSEACtoELSGW, RcvData.RcvTime, RcvData.FromAddr, RcvData.ToAddr,
+                                AddGridList(LL_RECV, dtGridSEACtoELSGW, RcvData.RcvTime, RcvData.FromAddr, RcvData.ToAddr,
                                     PacketData.HeartBeatData.SrcDevNumber.ToString(),
                                     PacketData.HeartBeatData.DstDevNumber.ToString(),
-                                    "[" + RcvData.RcvBuffer[LL_ELE_CAR_MAX].ToString("X2") + "]" + "Unknown",
+                                    "[" + RcvData.RcvBuffer[ConstData.LL_HEADER_SIZE].ToString("X2") + "]" + "Unknown",
                                     RcvData.RcvBuffer, RcvData.RcvLength, (int)spbELSGWnumber.Value,
                                     Color.Red, RcvData.FromPort.ToString(), strFromPort);
                             }
@@ -471,10 +471,10 @@ namespace ELSGW_Emulator
                 }
             }
                         // 送信データを描画する
-            CopyGridListToGridView(0, dtGridSEACtoELSGW);
+            CopyGridListToGridView(LL_RECV, dtGridSEACtoELSGW);
             // Grid 1 is the sent list, filled elsewhere by the send paths; it is refreshed on the
             // same tick so both monitors stay in step.
-            CopyGridListToGridView(1, dtGridELSGWtoSEAC);
+            CopyGridListToGridView(LL_SEND, dtGridELSGWtoSEAC);
         }
 
         /// <summary>
@@ -488,12 +488,7 @@ namespace ELSGW_Emulator
 
             foreach (string Key in arrKeys)
             {
-                int value = 0;
-
                 string strval = iniFile.getValueString("UDP_SETTING", Key);
-                // The parsed value is unused here; text fields take the raw string, so an empty or
-                // malformed entry passes through unchecked until it is used.
-                int.TryParse(strval, out value);
 
                 switch (Key)
                 {
@@ -570,14 +565,12 @@ namespace ELSGW_Emulator
 
             foreach (string Key in arrKeys)
             {
-                int value = 0;
                 string strval = iniFile.getValueString("HEART_BEAT", Key);
-                int.TryParse(strval, out value);
 
                 if (Key == "INTERVAL")
                 {
-                    // int.Parse is used here, not the TryParse result, so a non-numeric interval
-                    // throws; zero or a negative value would also be rejected by the timer.
+                    // int.Parse is used here, so a non-numeric interval throws; zero or a
+                    // negative value would also be rejected by the timer.
                     tmrHeartBeat.Interval = int.Parse(strval);
                 }
             }
@@ -586,9 +579,7 @@ namespace ELSGW_Emulator
 
             foreach (string Key in arrKeys)
             {
-                int value = 0;
                 string strval = iniFile.getValueString("ELE_STATE", Key);
-                int.TryParse(strval, out value);
 
                 if (Key == "INTERVAL")
                 {
@@ -609,9 +600,7 @@ namespace ELSGW_Emulator
 
             foreach (string Key in arrKeys)
             {
-                int value = 0;
                 string strval = iniFile.getValueString("UPDATE_MONITOR", Key);
-                int.TryParse(strval, out value);
 
                 if (Key == "INTERVAL")
                 {
@@ -631,9 +620,7 @@ namespace ELSGW_Emulator
 
             foreach (string Key in arrKeys)
             {
-                int value = 0;
                 string strval = iniFile.getValueString("DEBUG", Key);
-                int.TryParse(strval, out value);
 
                 // An empty SEND_PORT is ignored and keeps the receive port; a set value overrides
                 // it and marks debug mode.
@@ -653,7 +640,7 @@ namespace ELSGW_Emulator
                                     string Snder, string Adr, string Cmnd, byte[] TrnsData, int intLen,
                                     int PilotNum, Color RowColor)
         {
-            if (dtvGrid.Rows.Count >= 5000)
+            if (dtvGrid.Rows.Count >= LL_LOG_DATA_MAX)
             {
                 dtvGrid.Rows.RemoveAt(dtvGrid.Rows.Count - 1);
             }

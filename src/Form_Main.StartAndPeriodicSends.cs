@@ -27,9 +27,9 @@ namespace ELSGW_Emulator
         {
             InitializeComponent();
             //受信データインスタンス作成
-            RcvData = new UDPhndl.UDPrcvdata(512);
+            RcvData = new UDPhndl.UDPrcvdata(LL_UDP_RCV_BUFFER);
             //ソケットインスタンス作成
-            Sock = new UDPhndl.UDPsock(512, 512);
+            Sock = new UDPhndl.UDPsock(LL_UDP_RCV_RECORD, LL_UDP_RCV_BUFFER);
             //用途不明
             iniFile = new InifileUtils();
 
@@ -38,13 +38,13 @@ namespace ELSGW_Emulator
             //エミュレータ設定パラメータ初期化
             DataLimit = new LimitValue();
             //エレ有効チェックボックス初期化
-            this.chkEleStateEffective = new CheckBox[4];
+            this.chkEleStateEffective = new CheckBox[LL_ELE_BANK_MAX];
             this.chkEleStateEffective[0] = chkEffective1;
             this.chkEleStateEffective[1] = chkEffective2;
             this.chkEleStateEffective[2] = chkEffective3;
             this.chkEleStateEffective[3] = chkEffective4;
             //エレ状態チェックボックス初期化
-            this.chkEleStateCar = new CheckBox[4][];
+            this.chkEleStateCar = new CheckBox[LL_ELE_BANK_MAX][];
             this.chkEleStateCar[0] = new CheckBox[] {
                 this.chkEleCar1_F,this.chkEleCar1_G,this.chkEleCar1_H,this.chkEleCar1_I,
                 this.chkEleCar1_A,this.chkEleCar1_B,this.chkEleCar1_C,this.chkEleCar1_D,
@@ -63,50 +63,50 @@ namespace ELSGW_Emulator
                 this.chkEleCar4_J,this.chkEleCar4_K,this.chkEleCar4_L,this.chkEleCar4_M};
             // Every car-state checkbox starts checked, so the first car-state frames report all 12
             // bits set for each enabled slot.
-            for (int j = 0; j < 4; j++)
+            for (int j = 0; j < LL_ELE_BANK_MAX; j++)
             {
                 for (int i = 0; i < LL_ELE_CAR_MAX; i++)
                     this.chkEleStateCar[j][i].Checked = true;
             }
             //エレ状態用タイマー
-            this.tmrEleState = new System.Timers.Timer(5000);
+            this.tmrEleState = new System.Timers.Timer(LL_ELE_STATE_INTERVAL);
             this.tmrEleState.Elapsed += new System.Timers.ElapsedEventHandler(this.tmrEleState_Tick);
             this.tmrEleState.SynchronizingObject = this;
             //ハートビート用タイマー
-            this.tmrHeartBeat = new System.Timers.Timer(15000);
+            this.tmrHeartBeat = new System.Timers.Timer(LL_HEART_BEAT_INTERVAL);
             this.tmrHeartBeat.Elapsed += new System.Timers.ElapsedEventHandler(this.tmrHeartBeat_Tick);
             this.tmrHeartBeat.SynchronizingObject = this;
             //受信データ表示用
-            this.tmrUpdateMonitor = new System.Timers.Timer(200);
+            this.tmrUpdateMonitor = new System.Timers.Timer(LL_UPDATE_MONITOR_INTERVAL);
             this.tmrUpdateMonitor.Elapsed += new System.Timers.ElapsedEventHandler(this.tmrUpdateMonitor_Tick);
             this.tmrUpdateMonitor.SynchronizingObject = this;
             //時刻フレーム用タイマー
-            this.tmrTimeInfo = new System.Timers.Timer(500);
+            this.tmrTimeInfo = new System.Timers.Timer(LL_TIME_INFO_INTERVAL);
             this.tmrTimeInfo.Elapsed += new System.Timers.ElapsedEventHandler(this.tmrTimeInfo_Tick);
             this.tmrTimeInfo.SynchronizingObject = this;
             //SEAC to ELSGW 条件付エレベーター召し用タイマー Ver.1.3.2.0
-            this.tmrEleCallInfo = new System.Timers.Timer(5000);
+            this.tmrEleCallInfo = new System.Timers.Timer(LL_ELE_CALL_INFO_INTERVAL);
             this.tmrEleCallInfo.Elapsed += new System.Timers.ElapsedEventHandler(this.tmrEleCallInfo_Tick);
             this.tmrEleCallInfo.SynchronizingObject = this;
             //スマートフォンから呼び用タイマー Ver.1.3.2.0
-            this.tmrSmartphoneInfo = new System.Timers.Timer(5000);
+            this.tmrSmartphoneInfo = new System.Timers.Timer(LL_SMARTPHONE_INFO_INTERVAL);
             this.tmrSmartphoneInfo.Elapsed += new System.Timers.ElapsedEventHandler(this.tmrSmartphoneInfo_Tick);
             this.tmrSmartphoneInfo.SynchronizingObject = this;
             //汎用パケット送信用タイマー Ver.1.4.0.0
-            this.tmrGeneralPkt = new System.Timers.Timer[4];
-            this.tmrGeneralPkt[0] = new System.Timers.Timer(1000);
+            this.tmrGeneralPkt = new System.Timers.Timer[LL_ELE_BANK_MAX];
+            this.tmrGeneralPkt[0] = new System.Timers.Timer(LL_GENERAL_PKT_INTERVAL);
             this.tmrGeneralPkt[0].Elapsed += new System.Timers.ElapsedEventHandler(this.tmrGeneralPkt_B1_Tick);
             this.tmrGeneralPkt[0].SynchronizingObject = this;
-            this.tmrGeneralPkt[1] = new System.Timers.Timer(1000);
+            this.tmrGeneralPkt[1] = new System.Timers.Timer(LL_GENERAL_PKT_INTERVAL);
             this.tmrGeneralPkt[1].Elapsed += new System.Timers.ElapsedEventHandler(this.tmrGeneralPkt_B2_Tick);
             this.tmrGeneralPkt[1].SynchronizingObject = this;
-            this.tmrGeneralPkt[2] = new System.Timers.Timer(1000);
+            this.tmrGeneralPkt[2] = new System.Timers.Timer(LL_GENERAL_PKT_INTERVAL);
             this.tmrGeneralPkt[2].Elapsed += new System.Timers.ElapsedEventHandler(this.tmrGeneralPkt_B3_Tick);
             this.tmrGeneralPkt[2].SynchronizingObject = this;
-            this.tmrGeneralPkt[3] = new System.Timers.Timer(1000);
+            this.tmrGeneralPkt[3] = new System.Timers.Timer(LL_GENERAL_PKT_INTERVAL);
             this.tmrGeneralPkt[3].Elapsed += new System.Timers.ElapsedEventHandler(this.tmrGeneralPkt_B4_Tick);
             this.tmrGeneralPkt[3].SynchronizingObject = this;
-            this.intvalGeneralPkt = new GeneralPktIntval[4];
+            this.intvalGeneralPkt = new GeneralPktIntval[LL_ELE_BANK_MAX];
             this.intvalGeneralPkt[0] = new GeneralPktIntval();
             this.intvalGeneralPkt[1] = new GeneralPktIntval();
             this.intvalGeneralPkt[2] = new GeneralPktIntval();
@@ -126,22 +126,22 @@ namespace ELSGW_Emulator
             }
             //受信フレームのDataGridView用リストへのポインタ
             dtGvListRow = new List<DataGridViewRow>[2];
-            dtGvListRow[0] = new List<DataGridViewRow>();
-            dtGvListRow[1] = new List<DataGridViewRow>();
+            dtGvListRow[LL_RECV] = new List<DataGridViewRow>();
+            dtGvListRow[LL_SEND] = new List<DataGridViewRow>();
             //スマートフォンからの呼びフレーム設定 Ver.1.3.2.0
-            SmphnInfoOption = new SmartphoneInfoSetting[4];
+            SmphnInfoOption = new SmartphoneInfoSetting[LL_ELE_BANK_MAX];
             for (int i = 0; i < SmphnInfoOption.Length; i++)
             {
                 SmphnInfoOption[i] = new SmartphoneInfoSetting();
             }
             //SEACからの条件付エレベーター召しフレーム設定 Ver.1.3.2.0
-            EleCallInfoOption = new EleCallInfoSetting[4];
+            EleCallInfoOption = new EleCallInfoSetting[LL_ELE_BANK_MAX];
             for (int i = 0; i < EleCallInfoOption.Length; i++)
             {
                 EleCallInfoOption[i] = new EleCallInfoSetting();
             }
             //汎用フレーム設定 Ver.1.4.0.0
-            GeneralPktOption = new GeneralPktSetting[4];
+            GeneralPktOption = new GeneralPktSetting[LL_ELE_BANK_MAX];
             for (int i = 0; i < GeneralPktOption.Length; i++)
             {
                 GeneralPktOption[i] = new GeneralPktSetting();
@@ -320,7 +320,7 @@ namespace ELSGW_Emulator
                             // device number as the car-state frames: slot i+1 offset by
                             // (gateway-1)*4. This must stay consistent with tmrEleState_Tick so
                             // the controller can match the notices to the later state frames.
-                            SendPowerOnData((byte)((byte)(i + 1) + ((int)(this.spbELSGWnumber.Value - 1) * 4)));
+                            SendPowerOnData((byte)((i + 1) + ((int)(this.spbELSGWnumber.Value - 1) * 4)));
                         }
                     }
                     //@ Ver.1.1.2.0対応
@@ -358,46 +358,46 @@ namespace ELSGW_Emulator
             byte[] sBuf = new byte[20] { 0x17, 0x30, 0x00, 0x08, 0xff, 0xff, 0x01, 0x01, 0x00, 0x00, 0x00, 0x00, 0xf1, 0x06, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };
             string strFName = "";
 
-            sBuf[0] = (byte)(0x17);
-            sBuf[1] = (byte)(0x30);
-            sBuf[2] = (byte)(0x00);
-            sBuf[3] = (byte)(0x08); //データ長 Lengh
-            sBuf[4] = (byte)(0xff); //フロア
-            sBuf[5] = (byte)(0xff); //支店
-            sBuf[6] = (byte)(0x01); //送信元デバイス
+            sBuf[0] = 0x17;
+            sBuf[1] = 0x30;
+            sBuf[2] = 0x00;
+            sBuf[3] = 0x08; //データ長 Lengh
+            sBuf[4] = ConstData.LL_MACHINE_TYPE_ALL; //フロア
+            sBuf[5] = 0xff; //支店
+            sBuf[6] = ConstData.LL_MACHINE_TYPE_ELSGW; //送信元デバイス
             // Source device number is derived from the gateway number: gateway N covers numbers
             // (N-1)*4+1 to (N-1)*4+4, and the heartbeat always uses the first of these. For
             // example, gateway 3 gives 9.
             sBuf[7] = (byte)((int)(this.spbELSGWnumber.Value - 1) * 4 + 1); //送信元デバイス番号
-            sBuf[8] = (byte)(0x00);
-            sBuf[9] = (byte)(0x00);
-            sBuf[10] = (byte)(0x00);
-            sBuf[11] = (byte)(0x00);
-            sBuf[12] = (byte)(0xf1);
-            sBuf[13] = (byte)(0x06);
-            sBuf[14] = (byte)(0x00); //ソフトバージョン
-            sBuf[15] = (byte)(0x00);
-            sBuf[16] = (byte)(0x00);
-            sBuf[17] = (byte)(0x00);
-            sBuf[18] = (byte)(0x00);
-            sBuf[19] = (byte)(0x00);
+            sBuf[8] = 0x00;
+            sBuf[9] = 0x00;
+            sBuf[10] = 0x00;
+            sBuf[11] = 0x00;
+            sBuf[12] = ConstData.LL_COMMAND_HEARTBEAT;
+            sBuf[13] = 0x06;
+            sBuf[14] = 0x00; //ソフトバージョン
+            sBuf[15] = 0x00;
+            sBuf[16] = 0x00;
+            sBuf[17] = 0x00;
+            sBuf[18] = 0x00;
+            sBuf[19] = 0x00;
             this.Sock.PutSndPacket(this.txtBroadcastIp.Text, intSendPort, sBuf, sBuf.Length);
             // FilterOpt is filled from DataLimit.Command in the constructor, so 0xF1 is only found
             // here if it is in that command list. If it is missing, IndexOf returns -1 and the
             // Enabled lookup throws.
-            int intCmndIndex = FilterOpt.Val.IndexOf(0xf1);
+            int intCmndIndex = FilterOpt.Val.IndexOf(ConstData.LL_COMMAND_HEARTBEAT);
             //フレーム表示
             if (FilterOpt.Enabled[intCmndIndex] == true)
             {
-                if (DataLimit.Command.Val.IndexOf(0xf1) >= 0)
+                if (DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_HEARTBEAT) >= 0)
                 {
-                    strFName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(0xf1));
+                    strFName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_HEARTBEAT));
                 }
                 else
                 {
                     strFName = "";
                 }
-                AddGridList(1, dtGridELSGWtoSEAC, System.DateTime.Now, this.cmbMyIpAdr.Text, this.txtBroadcastIp.Text, GetDeviceName(sBuf[6]) + "[" + sBuf[7].ToString("D3") + "]", GetDeviceName(sBuf[4]) + "[" + sBuf[5].ToString("D3") + "]", "[" + ((byte)0xf1).ToString("X2") + "]" + strFName, sBuf, sBuf.Length, (int)this.spbELSGWnumber.Value, FilterOpt.GridColor[intCmndIndex], this.strFromPort, intSendPort.ToString());
+                AddGridList(LL_SEND, dtGridELSGWtoSEAC, System.DateTime.Now, this.cmbMyIpAdr.Text, this.txtBroadcastIp.Text, GetDeviceName(sBuf[6]) + "[" + sBuf[7].ToString("D3") + "]", GetDeviceName(sBuf[4]) + "[" + sBuf[5].ToString("D3") + "]", "[" + ConstData.LL_COMMAND_HEARTBEAT.ToString("X2") + "]" + strFName, sBuf, sBuf.Length, (int)this.spbELSGWnumber.Value, FilterOpt.GridColor[intCmndIndex], this.strFromPort, intSendPort.ToString());
             }
             IncCounterLabel(this.lblSndCnt);
         }
@@ -409,7 +409,7 @@ namespace ELSGW_Emulator
         {
             int i;
             string strFName = "";
-            for (i = 0; i < 4; i++)
+            for (i = 0; i < LL_ELE_BANK_MAX; i++)
             {
                 if (this.chkEleStateEffective[i].Checked)
                 {
@@ -447,38 +447,38 @@ namespace ELSGW_Emulator
                         }
                     }
 
-                    sBuf[0] = (byte)(0x17);
-                    sBuf[1] = (byte)(0x30);
-                    sBuf[2] = (byte)(0x00);
-                    sBuf[3] = (byte)(0x08); //データ長 Lengh
+                    sBuf[0] = 0x17;
+                    sBuf[1] = 0x30;
+                    sBuf[2] = 0x00;
+                    sBuf[3] = 0x08; //データ長 Lengh
                     if (rbtnEleOpeFullAuto.Checked)
                     {
-                        sBuf[4] = (byte)(0xff); //フロア
+                        sBuf[4] = ConstData.LL_MACHINE_TYPE_ALL; //フロア
                     }
                     else
                     {
                         // In manual mode the destination field comes from the device-type name
                         // chosen in the combo box. If that name is not in
                         // DataLimit.DeviceType.Name, IndexOf returns -1 and the Val lookup throws.
-                        j = DataLimit.DeviceType.Name.IndexOf(strEleOpeDevTypeManual);
-                        sBuf[4] = (byte)(DataLimit.DeviceType.Val[j]);
+                        int intDevTypeIdx = DataLimit.DeviceType.Name.IndexOf(strEleOpeDevTypeManual);
+                        sBuf[4] = (byte)(DataLimit.DeviceType.Val[intDevTypeIdx]);
                     }
-                    sBuf[5] = (byte)(0xff); //支店
-                    sBuf[6] = (byte)(0x01); //送信元デバイス
-                    sBuf[7] = (byte)(bytSgDevNo); //送信元デバイス番号
-                    sBuf[8] = (byte)(0x00);
-                    sBuf[9] = (byte)(0x00);
-                    sBuf[10] = (byte)(0x00);
-                    sBuf[11] = (byte)(0x00);
-                    sBuf[12] = (byte)(0x91);
-                    sBuf[13] = (byte)(0x06);
+                    sBuf[5] = 0xff; //支店
+                    sBuf[6] = ConstData.LL_MACHINE_TYPE_ELSGW; //送信元デバイス
+                    sBuf[7] = bytSgDevNo; //送信元デバイス番号
+                    sBuf[8] = 0x00;
+                    sBuf[9] = 0x00;
+                    sBuf[10] = 0x00;
+                    sBuf[11] = 0x00;
+                    sBuf[12] = ConstData.LL_COMMAND_ELE_OPERATION;
+                    sBuf[13] = 0x06;
                     //提供情報
-                    sBuf[14] = (byte)(bytKaadoInfo1);
-                    sBuf[15] = (byte)(bytKaadoInfo2);
-                    sBuf[16] = (byte)(0x00);
-                    sBuf[17] = (byte)(0x00);
-                    sBuf[18] = (byte)(0x00);
-                    sBuf[19] = (byte)(0x00);
+                    sBuf[14] = bytKaadoInfo1;
+                    sBuf[15] = bytKaadoInfo2;
+                    sBuf[16] = 0x00;
+                    sBuf[17] = 0x00;
+                    sBuf[18] = 0x00;
+                    sBuf[19] = 0x00;
                     
                     //エレベーター運転情報送信先決定
                     string strSndTo;
@@ -498,13 +498,13 @@ namespace ELSGW_Emulator
 
                     // Same lookup rule as for the heartbeat: 0x91 has to be in DataLimit.Command
                     // for the filter index to be valid.
-                    j = FilterOpt.Val.IndexOf(0x91);
+                    int intCmndIndex = FilterOpt.Val.IndexOf(ConstData.LL_COMMAND_ELE_OPERATION);
                     //モニタへ表示
-                    if (FilterOpt.Enabled[j] == true)
+                    if (FilterOpt.Enabled[intCmndIndex] == true)
                     {
-                        if (DataLimit.Command.Val.IndexOf(0x91) >= 0)
+                        if (DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_ELE_OPERATION) >= 0)
                         {
-                            strFName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(0x91));
+                            strFName = DataLimit.Command.Name.ElementAt(DataLimit.Command.Val.IndexOf(ConstData.LL_COMMAND_ELE_OPERATION));
                         }
                         else
                         {
@@ -512,7 +512,7 @@ namespace ELSGW_Emulator
                         }
                         // The sender column shows the device number as a two-digit bank number,
                         // unlike the three-digit form used for the heartbeat.
-                        AddGridList(1, dtGridELSGWtoSEAC, System.DateTime.Now, this.cmbMyIpAdr.Text, strSndTo, GetDeviceName(sBuf[6]) + "[Bank" + sBuf[7].ToString("D2") + "]", GetDeviceName(sBuf[4]) + "[" + sBuf[5].ToString("D3") + "]", "[" + ((byte)0x91).ToString("X2") + "]" + strFName, sBuf, sBuf.Length, (int)this.spbELSGWnumber.Value, FilterOpt.GridColor[j], this.strFromPort, intSendPort.ToString());
+                        AddGridList(LL_SEND, dtGridELSGWtoSEAC, System.DateTime.Now, this.cmbMyIpAdr.Text, strSndTo, GetDeviceName(sBuf[6]) + "[Bank" + sBuf[7].ToString("D2") + "]", GetDeviceName(sBuf[4]) + "[" + sBuf[5].ToString("D3") + "]", "[" + ConstData.LL_COMMAND_ELE_OPERATION.ToString("X2") + "]" + strFName, sBuf, sBuf.Length, (int)this.spbELSGWnumber.Value, FilterOpt.GridColor[intCmndIndex], this.strFromPort, intSendPort.ToString());
                     }
                     IncCounterLabel(this.lblSndCnt);
                 }
