@@ -512,7 +512,7 @@ namespace ELSGW_Emulator {
 				if (sndbytearray[6] == ConstData.LL_MACHINE_TYPE_ELSGW) {
 					strSender = GetDeviceName(sndbytearray[6]) + "[Bank" + sndbytearray[7].ToString("D2") + "]";
 				}
-				AddGridList(LL_SEND, dtGridELSGWtoSEAC, System.DateTime.Now, cmbMyIpAdr.Text, RcvData.FromAddr, strSender, strDestination, "[" + ((int)ConstData.LL_COMMAND_VERIFY_ACCEPT).ToString("X2") + "]" + strCmndName, sndbytearray, sndbytearray.Length, (int)spbELSGWnumber.Value, FilterOpt.GridColor[listNum], strFromPort, strTo);
+				AddGridList(LL_SEND, dtGridELSGWtoSEAC, System.DateTime.Now, cmbMyIpAdr.Text, RcvData.FromAddr, strSender, strDestination, "[" + ConstData.LL_COMMAND_VERIFY_ACCEPT.ToString("X2") + "]" + strCmndName, sndbytearray, sndbytearray.Length, (int)spbELSGWnumber.Value, FilterOpt.GridColor[listNum], strFromPort, strTo);
 			}
 			IncCounterLabel(lblSndCnt);
 		}
