@@ -361,6 +361,9 @@ namespace ELSGW_Emulator
             tabGeneralPktBank.Enabled = false;
 
 
+            // [GENERAL_PKT] IP_ADDRESS in the ini, where set, replaces the default destination below.
+            string strIniIp = iniFile.getValueString("GENERAL_PKT", "IP_ADDRESS");
+            string[] strIniIpParts = strIniIp.Split('.');
             for (int i = 0; i < GeneralPktOption.Length; i++)
             {
                 GeneralPktOption[i].cmbComType.Items.Clear();
@@ -378,13 +381,11 @@ namespace ELSGW_Emulator
                 GeneralPktOption[i].txtIPaddress[1].Text = "168";
                 GeneralPktOption[i].txtIPaddress[2].Text = "0";
                 GeneralPktOption[i].txtIPaddress[3].Text = "100";
-                // [GENERAL_PKT] IP_ADDRESS in the ini, where set, replaces that default destination.
-                string[] strIniIp = iniFile.getValueString("GENERAL_PKT", "IP_ADDRESS").Split('.');
-                if (strIniIp.Length == 4)
+                if (strIniIpParts.Length == 4)
                 {
-                    GeneralPktOption[i].lblIPaddress.Text = string.Join(".", strIniIp);
-                    for (int j = 0; j < strIniIp.Length; j++)
-                        GeneralPktOption[i].txtIPaddress[j].Text = strIniIp[j];
+                    GeneralPktOption[i].lblIPaddress.Text = strIniIp;
+                    for (int j = 0; j < strIniIpParts.Length; j++)
+                        GeneralPktOption[i].txtIPaddress[j].Text = strIniIpParts[j];
                 }
 
                 GeneralPktOption[i].txtIPaddress[0].MaxLength = 3;

@@ -67,7 +67,7 @@ namespace ELSGW_Emulator
             PilotNumber = PilotNum;
 
             // A packet shorter than 20 bytes is rejected unread.
-            if (PacketLen < 20)
+            if (PacketLen < ConstData.LL_HEADER_SIZE + ConstData.LL_ELE_ACCEPT_DATA_SIZE)
             {
                 return 2;
             }
